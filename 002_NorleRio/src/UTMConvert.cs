@@ -1,0 +1,306 @@
+using System;
+
+namespace NorleRio
+{
+    /// <summary>
+    /// Converts between latitude/longitude and UTM easting/northing. The mode argument indexes
+    /// DatumEqRad and DatumFlat, so it must be 0 to 13.
+    /// </summary>
+    public static class UTMConvert
+    {
+        #region Public-Methods
+
+        //Convert geographic coordinates to UTM.
+        public static void GeogToUTM(int mode, double latd, double lngd, ref int utmz, out double x, out double y)
+        {
+            //z = UTM zone;
+            //x = Easting;
+            //y = Northing;
+            double pEarthMajorAxis;
+            double pEarthFlattening;
+            double Recipr;
+
+            // Degrees to radians, pi/180.
+            const double dblArc = 0.017453292519943295;
+
+            double Tmp1;
+            double Tmp2;
+
+            double B1;
+
+            double pow;
+            double gamma;
+            double Cx;
+
+            double Ml0Citrus;
+
+            // Make sure we have some place to convert to and from...
+            if (latd != 0 && lngd != 0)
+            {
+
+                // Determine the Datum that the caller is requesting (convert from it).
+                pEarthMajorAxis = DatumEqRad[mode];
+                // DatumFlat holds the inverse flattening, so it is inverted here. For example,
+                // 1/298.2572236 gives about 0.00335281.
+                pEarthFlattening = 1 / DatumFlat[mode];
+
+                // Polar radius b = a(1 - f). For a = 6378137 this is about 6356752.3 m.
+                Recipr = pEarthMajorAxis * (1 - pEarthFlattening);
+
+                Tmp1 = Math.Sqrt(1 - (Recipr * Recipr / pEarthMajorAxis) * pEarthMajorAxis);
+                x = 0;
+                y = 0;
+
+                var Radium = pEarthMajorAxis * (1 - pEarthFlattening);
+                // First eccentricity e = sqrt(1 - (b/a)^2), about 0.0818 for the first datum.
+                var Dummy1 = Math.Sqrt(1 - (Radium / pEarthMajorAxis) * (Radium / pEarthMajorAxis));
+
+                Tmp2 = latd * dblArc;
+                // The zone is worked out only when the caller passes 0 or less; a positive utmz is
+                // kept as given. Example: lngd = -79.4 gives 1 + floor(100.6/6) = 17, and the
+                // value is written back through ref.
+                if (utmz <= 0) utmz = (int)(1 + Math.Floor((lngd + 180) / 6.0));
+
+                var z2 = 0;
+                if (latd > -80 && latd < 72)
+                {
+                    z2 = (int)Math.Floor((latd + 80) / 8) + 2;
+                }
+
+                if (latd > 72 && latd < 84)
+                {
+                    z2 = 21;
+                }
+
+                if (latd > 84)
+                {
+                    z2 = 23;
+                }
+
+                // Central meridian of the zone in degrees. Zone 17 gives 3 + 96 - 180 = -81.
+                var z4 = 3 + 6 * (utmz - 1) - 180;
+
+                var B5 = Dummy1 / (Math.Sqrt(1 - Dummy1 * Dummy1));
+                // This is e squared.
+                var DummyMinusOne = 1 - (Radium / pEarthMajorAxis) * (Radium / pEarthMajorAxis);
+                // Second eccentricity squared, e^2/(1 - e^2).
+                var B8 = (Dummy1 * Dummy1) / (1 - Dummy1 * Dummy1);
+                B1 = pEarthMajorAxis / Math.Sqrt(1 - Math.Pow(Dummy1 * Math.Sin(Tmp2), 2.0));
+                var t1 = Math.Pow(Math.Tan(Tmp2), 2.0);
+                pow = B8 * Math.Pow(Math.Cos(Tmp2), 2.0);
+                // Longitude offset from the central meridian, in radians, scaled by cos(latitude).
+                var Dummy8 = (lngd - z4) * dblArc * Math.Cos(Tmp2);
+
+                // Meridional arc length from the equator to the latitude, as a series in e^2. It
+                // is multiplied by the major axis below.
+                gamma = Tmp2 * (1 - DummyMinusOne * (0.25 + DummyMinusOne * (0.046875 + 5 * DummyMinusOne / 256))); // Start of LatLon2UTM
+                gamma -= Math.Sin(2 * Tmp2) * (DummyMinusOne * (0.375 + DummyMinusOne * (0.09375 + 45 * DummyMinusOne / 1024)));
+                gamma += Math.Sin(4 * Tmp2) * (DummyMinusOne * DummyMinusOne * (0.05859375 + DummyMinusOne * 45 / 1024));
+                gamma -= Math.Sin(6 * Tmp2) * (DummyMinusOne * DummyMinusOne * DummyMinusOne * 0.011393229166666666);
+                gamma = gamma * pEarthMajorAxis;
+
+                Ml0Citrus = 0;
+                // 500000 is the false easting, so the central meridian maps to x = 500000.
+                Cx = (k0 * B1 * Dummy8 * (1 + Dummy8 * Dummy8 * ((1 - t1 + pow) / 6 + (Dummy8 * Dummy8 * (5 - 18 * t1 + (t1 * t1) + 72 * pow - 58 * B8)) / 120))) + 500000;
+
+                x = Cx;
+                y = k0 * ((gamma - Ml0Citrus) + B1 * Math.Tan(Tmp2) * Dummy8 * Dummy8 * (0.5 + Dummy8 * Dummy8 * ((5 - t1 + 9 * pow + 4 * (pow * pow)) / 24 + Dummy8 * Dummy8 * (61 - 58 * t1 + (t1 * t1) + 600 * pow - 330 * B8) / 720)));
+
+                var Cy = y + 10000000;
+                // Southern-hemisphere northings get a 10,000,000 m false northing so they stay
+                // positive. UTMtoGeog must then be called with sHem true to remove it.
+                if (y < 0)
+                {
+                    y = 10000000 + y;
+                }
+            }
+            else
+            {
+                x = 0;
+                y = 0;
+            }
+        }
+
+        //Convert UTM back to geographic coordinates.
+        public static void UTMtoGeog(int mode, bool sHem, int utmz, double x, double y, out double latd, out double lngd)
+        {
+            //z = UTM zone;
+            //x = Easting;
+            //y = Northing;
+            double pEarthMajorAxis;
+            double pEarthFlattening;
+            double Recipr;
+
+            const double dblArc = 0.017453292519943295;
+
+            double Ml0Cit;
+
+            //How to do UTM convert back to geographic.
+            if (x != 0 && y != 0)
+            {
+                // Determine the datum that the caller is requesting (convert from it).
+                pEarthMajorAxis = DatumEqRad[mode];
+                pEarthFlattening = 1 / DatumFlat[mode];
+                Recipr = pEarthMajorAxis * (1 - pEarthFlattening);
+                var Dummy1 = Math.Sqrt(1 - (Recipr / pEarthMajorAxis) * (Recipr / pEarthMajorAxis));
+
+                Ml0Cit = 0;
+
+                var B5 = Dummy1 / (Math.Sqrt(1 - Dummy1 * Dummy1));
+                var DummyMinusOne = 1 - (Recipr / pEarthMajorAxis) * (Recipr / pEarthMajorAxis);
+                var B8 = (Dummy1 * Dummy1) / (1 - Dummy1 * Dummy1);
+                // Central meridian of the given zone, as in GeogToUTM.
+                var z2 = 3 + 6 * (utmz - 1) - 180;
+                // Third flattening n = (a - b)/(a + b), used in the footpoint latitude series.
+                var n = (1 - Math.Sqrt(1 - Dummy1 * Dummy1)) / (1 + Math.Sqrt(1 - Dummy1 * Dummy1));
+
+                const double dblC22 = 0.0;
+                var cy1 = dblC22 + (y / k0);
+
+                if (sHem)
+                {
+                    // Removes the southern-hemisphere false northing added in GeogToUTM.
+                    cy1 = dblC22 + (y - 10000000) / k0;
+                }
+
+                // Rectifying latitude, from the meridional distance divided by the arc series
+                // coefficient.
+                var dblOmega = cy1 / (pEarthMajorAxis * (1 - DummyMinusOne * (0.25 + DummyMinusOne * (0.046875 + 5 * DummyMinusOne / 256))));
+                // Footpoint latitude, where the meridian arc equals the northing.
+                var gamma = dblOmega + n * (1.5 - 27 * n * n / 32) * Math.Sin(2 * dblOmega) + n * n * (1.3125 - 55 * n * n / 32) * Math.Sin(4 * dblOmega);
+                gamma += n * n * n * (Math.Sin(6 * dblOmega) * 151 / 96 + n * Math.Sin(8 * dblOmega) * 1097 / 512);
+
+                var dblC3Cit1 = B8 * Math.Pow(Math.Cos(gamma), 2.0);
+                var Tc = Math.Pow(Math.Tan(gamma), 2.0);
+
+                var B14 = pEarthMajorAxis / Math.Sqrt(1 - Math.Pow(Dummy1 * Math.Sin(gamma), 2.0));
+                var B15 = B14 * (1 - Dummy1 * Dummy1) / (1 - Math.Pow(Dummy1 * Math.Sin(gamma), 2.0));
+
+                // Removes the false easting and scales the result to a unitless ratio.
+                var Cx1 = (x - 500000) / (B14 * k0);
+
+                var B16 = Cx1 * Cx1 * (0.5 - Cx1 * Cx1 * (5 + 3 * Tc + 10 * dblC3Cit1 - 4 * (dblC3Cit1 * dblC3Cit1) - 9 * B8) / 24);
+                B16 += Math.Pow(Cx1, 6) * (61 + 90 * Tc + 298 * dblC3Cit1 + 45 * (Tc * Tc) - 252 * B8 - 3 * (dblC3Cit1 * dblC3Cit1)) / 720;
+
+                var Cy1 = gamma - B14 * Math.Tan(gamma) / B15 * B16;
+
+                latd = Cy1 / dblArc;
+
+                var lngD = Cx1 * (1 + Cx1 * Cx1 * ((-1 - 2 * Tc - dblC3Cit1) / 6 + Cx1 * Cx1 * (5 - 2 * dblC3Cit1 + 28 * Tc - 3 * (dblC3Cit1 * dblC3Cit1) + 8 * B8 + 24 * (Tc * Tc)) / 120)) / Math.Cos(gamma);
+                // The offset in radians is converted to degrees and added to the zone's central
+                // meridian.
+                lngd = z2 + lngD / dblArc;
+            }
+            else
+            {
+                latd = 0;
+                lngd = 0;
+            }
+        }
+
+        #endregion Public-Methods
+
+        #region Private-Methods
+
+        /// <summary>
+        /// Builds the two-letter 100 km square identifier. The column letter cycles every 24 over
+        /// the zone and easting. The row letter cycles every 20 and is shifted by 5 in even zones.
+        /// </summary>
+        static string MakeDigraph(int utmz, double x, double y)
+        {
+            var e = Math.Floor((utmz - 1) * 8 + (x / 100000));
+            // The value wraps into 0..23 and then has 1 subtracted, so a result of 0 gives -1 and
+            // Substring throws.
+            e = e - 24 * Math.Floor(e / 24) - 1;
+            string digraph = DigraphLetrsE.Substring((int)e, 1);
+            e = Math.Floor(y / 100000);
+            if (utmz % 2 == 0)
+            {
+                e += 5;
+            }
+            e = e - 20 * Math.Floor(e / 20);
+            digraph += DigraphLetrsN.Substring((int)e, 1);
+            return digraph;
+        }
+
+        /// <summary>
+        /// Splits decimal degrees into whole degrees, minutes and seconds using the absolute value,
+        /// so the sign is dropped. Example: 45.5125 gives 45, 30, 45.
+        /// </summary>
+        static void DDtoDMS(double dd, out int deg, out int min, out int secs)
+        {
+            deg = (int)Math.Floor(Math.Abs(dd));
+            min = (int)Math.Floor(60 * (Math.Abs(dd) - deg));
+            secs = (int)(3600 * (Math.Abs(dd) - deg - (min / 60d)));
+        }
+
+        /// <summary>
+        /// The sign comes only from deg, so minutes and seconds are always added to the magnitude.
+        /// Example: -45, 30, 0 gives -45.5.
+        /// </summary>
+        static double DMStoDD(int deg, int min, int secs)
+        {
+            var dd = Math.Abs(deg) + (min / 60d) + (secs / 3600d);
+            if (deg < 0)
+            {
+                dd = -dd;
+            }
+            return dd;
+        }
+
+        #endregion Private-Methods
+
+        #region Variable-Declarations
+
+        /// <summary>
+        /// UTM central scale factor.
+        /// </summary>
+        const double k0 = 0.9996;
+        const string DigraphLetrsE = "ABCDEFGHJKLMNPQRSTUVWXYZ";
+        const string DigraphLetrsN = "ABCDEFGHJKLMNPQRSTUV";
+
+        /// <summary>
+        /// Equatorial radii in metres, indexed by the mode parameter. This array must stay the same
+        /// length and order as DatumFlat.
+        /// </summary>
+        static double[] DatumEqRad = new double[14] {
+			6378137.0,
+			6378137.0,
+			6378137.0,
+			6378135.0,
+			6378160.0,
+			6378245.0,
+			6378206.4,
+			6378388.0,
+			6378388.0,
+			6378249.1,
+			6378206.4,
+			6377563.4,
+			6377397.2,
+			6377276.3
+        };
+
+
+        /// <summary>
+        /// Inverse flattening per datum, in the same order as DatumEqRad.
+        /// </summary>
+        static double[] DatumFlat = new double[14] {
+			298.2572236,
+			298.2572236,
+			298.2572215,
+		    298.2597208,
+			298.2497323,
+		    298.2997381,
+			294.9786982,
+			296.9993621,
+			296.9993621,
+			293.4660167,
+			294.9786982,
+			299.3247788,
+			299.1527052,
+			300.8021499
+        };
+
+        #endregion Variable-Declarations
+    }
+}
