@@ -105,6 +105,7 @@ namespace NorleRio.Library
                     {
                         L.DoSQL(key.Value);
                         if (L.LastError != String.Empty) Global.messLog.Flush(L.LastError);
+                        if (masterIndexes.ContainsKey(key.Key)) L.DoSQL(masterIndexes[key.Key]);
                         // The file path goes inside the SQL string, so it is the server that reads
                         // it, not this process.
                         if(key.Key == "signtypes")  L.DoSQL(String.Format("bulk insert signtypes from '{0}' WITH (fieldterminator='|')", getDBPath() + "OntSigns.csv"));
@@ -140,7 +141,7 @@ namespace NorleRio.Library
                 // Clean up brute time zones table if something has gone confused
                 var res = L.DoSQL("SELECT COUNT(*) AS amount FROM timezones");
                 if (res)
-                    if (L.ifetch("amount") > 0 && L.ifetch("amount") < 6)
+                    if (L.ifetch("amount") < 6)
                     {
                         res = L.DoSQL("DELETE FROM timezones");
                         if (!res) Global.messLog.Flush("Replacing the 'timezones' table ran into a problem.");
@@ -181,10 +182,10 @@ namespace NorleRio.Library
                 // Clean up status_codes if something has gone confused
                 L.IgnoreReplicate = true;
                 // This uses MAX(id), not COUNT, so ids 1 to 4 mean an incomplete seed. An empty
-                // table returns NULL, and the code then depends on what ifetch returns.
+                // table returns NULL, which ifetch reads as 0, so it is seeded too.
                 res = L.DoSQL("SELECT MAX(id) AS amount FROM status_code");
                 if (res)
-                    if (L.ifetch("amount") > 0 && L.ifetch("amount") < 5)
+                    if (L.ifetch("amount") < 5)
                     {
                         res = L.DoSQL("DELETE FROM status_code");
                         if (!res) Global.messLog.Flush("Replacing the 'status_code' table ran into a problem.");
@@ -210,7 +211,7 @@ namespace NorleRio.Library
                     L.IgnoreReplicate = true;
                     res = L.DoSQL("SELECT COUNT(*) AS amount FROM inspection_form_details");
                     if (res)
-                        if (L.ifetch("amount") > 0 && L.ifetch("amount") < 149)
+                        if (L.ifetch("amount") < 149)
                         {
                             res = L.DoSQL("DELETE FROM inspection_form_details");
                             if (!res) Global.messLog.Flush("Replacing the 'inspection_form_details' table ran into a problem.");

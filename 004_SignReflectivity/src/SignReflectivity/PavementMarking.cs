@@ -955,7 +955,7 @@ namespace SignReflectivity
                   case "longitude":
                     // Calculate UTM Coordinates.
                     e_u_z = 17; ew = 0; ns = 0;
-                    UTMConvert.GeogToUTM(1, myConvert.ToDouble(sit), myConvert.ToDouble(x), ref e_u_z, ref ew, ref ns);
+                    UTMConvert.GeogToUTM(1, myConvert.ToDouble(sit), myConvert.ToDouble(x), ref e_u_z, out ew, out ns);
                     il.Add(e_u_z);
                     il.Add(Math.Round(ew));
                     x = Math.Round(ns);

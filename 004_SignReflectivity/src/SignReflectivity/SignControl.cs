@@ -681,7 +681,7 @@ namespace SignReflectivity
             int zone = 17;
             double Northing = 0;
             double Easting = 0;
-            UTMConvert.GeogToUTM( 1, lastGPS.Latitude, lastGPS.Longitude, ref zone, ref Northing, ref Easting );
+            UTMConvert.GeogToUTM( 1, lastGPS.Latitude, lastGPS.Longitude, ref zone, out Northing, out Easting );
 
             // The latitude and longitude boxes receive UTM northing and easting, not degrees, to
             // three decimals at most.

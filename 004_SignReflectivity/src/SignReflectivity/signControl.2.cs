@@ -236,7 +236,7 @@ namespace SignReflectivity
                                                 else
                                                 {
                                                     int zone = 17; double lLat = 0; double lLon = 0;
-                                                    NorleRio.UTMConvert.GeogToUTM(1, bob, stmt.dfetch(exportfields[i, 1]), ref  zone, ref lLat, ref lLon);
+                                                    NorleRio.UTMConvert.GeogToUTM(1, bob, stmt.dfetch(exportfields[i, 1]), ref  zone, out lLat, out lLon);
                                                     helper.Add(bobby, Math.Round(lLat));
                                                     value = Math.Round(lLon);
                                                 }

@@ -114,7 +114,7 @@ namespace SignReflectivity
                                     double xe = 0, yn = 0;
                                     // One longitude column fills three cells: zone, easting and
                                     // northing, each rounded to whole metres.
-                                    UTMConvert.GeogToUTM(1, myConvert.ToDouble(lat), myConvert.ToDouble(valu), ref z, ref xe, ref yn);
+                                    UTMConvert.GeogToUTM(1, myConvert.ToDouble(lat), myConvert.ToDouble(valu), ref z, out xe, out yn);
                                     row.Add(z);
                                     row.Add(Math.Round(xe));
                                     valu = Math.Round(yn);
