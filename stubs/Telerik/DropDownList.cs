@@ -147,14 +147,11 @@ namespace Telerik.WinControls.UI
     {
         internal RadListVisualItem(RadListDataItem data, Font font, Color foreColor, Color backColor)
         {
-            Data = data;
             Text = data.Text;
             Font = font;
             ForeColor = foreColor;
             BackColor = backColor;
         }
-
-        public RadListDataItem Data { get; private set; }
 
         public string Text { get; set; }
 
@@ -224,8 +221,8 @@ namespace Telerik.WinControls.UI
 
     /// <summary>
     /// The element tree of a drop-down: its list and the auto-complete suggestion list. The
-    /// stand-in shows suggestions in the control's own list, so items drawn there are formatted
-    /// by both lists' VisualItemFormatting handlers.
+    /// stand-in draws one list, the control's own, and formats its items through both lists'
+    /// VisualItemFormatting handlers; completion while typing is the platform ComboBox's.
     /// </summary>
     public class RadDropDownListElement
     {
@@ -483,6 +480,7 @@ namespace Telerik.WinControls.UI
             base.OnSizeChanged(e);
             if (Combo != null)
                 Combo.DropDownWidth = Math.Max(Math.Max(1, Width), dropDownMinSize.Width);
+            SyncHeight();
         }
 
         private void SyncHeight()

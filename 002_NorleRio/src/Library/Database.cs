@@ -268,6 +268,8 @@ namespace NorleRio.Library
                 // row is inserted again.
                 if (s != "sign_id")
                 {
+                    // Read again: the copy must not name the id column dropped above.
+                    cd = L.Conn.TableLayout("signs");
                     // A second statement is used so that L's result cursor survives the reads and
                     // deletes. This depends on MultipleActiveResultSets.
                     var L2 = GetStmt(dbName);
