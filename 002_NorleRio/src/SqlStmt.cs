@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Data.Common;
 using NorleRio.Library;
@@ -30,7 +31,11 @@ namespace NorleRio
                 {
                     if (String.IsNullOrEmpty(ConnectionData))
                         throw new InvalidOperationException("No connection data is set.");
-                    var c = DbProviderFactories.GetFactory(Invariant).CreateConnection();
+                    // The provider row of the configuration, as the .NET Framework reads it; Mono's
+                    // GetFactory(invariant) would keep its own SqlClient and OleDb before it.
+                    var ds = ConfigurationManager.GetSection("system.data") as DataSet;
+                    var row = ds == null || ds.Tables["DbProviderFactories"] == null ? null : ds.Tables["DbProviderFactories"].Rows.Find(Invariant);
+                    var c = (row != null ? DbProviderFactories.GetFactory(row) : DbProviderFactories.GetFactory(Invariant)).CreateConnection();
                     c.ConnectionString = ConnectionData;
                     c.Open();
                     connection = c;

@@ -52,6 +52,10 @@ namespace SqlExpress
                     Reader r;
                     try { r = One(toks.GetRange(start, i - start)); }
                     catch (SqliteException e) { throw Errors.Map(e, conn); }
+                    catch (Exception e) when (e is ArgumentException || e is FormatException)
+                    {
+                        throw Syntax(i > start ? toks[i - 1].S : "");   // a statement cut short or malformed
+                    }
                     if (result == null || result.FieldCount == 0) result = r;
                 }
                 start = i + 1;
@@ -99,7 +103,6 @@ namespace SqlExpress
             using (var c = conn.Sqlite.CreateCommand())
             {
                 c.CommandText = Lexer.Join(t);
-                if (Environment.GetEnvironmentVariable("SX_DEBUG") != null) Console.Error.WriteLine("SQL> " + c.CommandText);
                 using (var r = c.ExecuteReader()) return Reader.Read(r, a == "insert" || a == "update" || a == "delete");
             }
         }
@@ -224,6 +227,9 @@ namespace SqlExpress
         {
             Top(t);
             for (int i = 0; i + 2 < t.Count; i++) if (t[i].Is("for") && t[i + 1].Is("xml") && t[i + 2].Is("raw")) ForXmlRaw(t, i);
+            for (int i = 1; i + 1 < t.Count; i++)
+                if (t[i].IsSym("+") && (t[i - 1].K != K.Sym || t[i - 1].IsSym(")")) && (Stringy(t, i - 1, false) || Stringy(t, i + 1, true)))
+                    t[i] = new Tok(K.Sym, "||");
             for (int i = 0; i < t.Count; i++)
             {
                 if (t[i].Is("current_timestamp")) { Replace(t, i, 1, Lexer.Tokenize(Now).ToArray()); continue; }
@@ -242,9 +248,6 @@ namespace SqlExpress
                 }
                 Replace(t, i, close - i + 1, Build(template, args).ToArray());
             }
-            for (int i = 1; i + 1 < t.Count; i++)
-                if (t[i].IsSym("+") && (t[i - 1].K != K.Sym || t[i - 1].IsSym(")")) && (Stringy(t, i - 1, false) || Stringy(t, i + 1, true)))
-                    t[i] = new Tok(K.Sym, "||");
         }
 
         /// <summary>SELECT TOP n becomes LIMIT n at the end of that SELECT.</summary>
@@ -324,18 +327,23 @@ namespace SqlExpress
             int a = i, b = i;
             if (right) b = Close(t, i);
             else
-            {
                 for (int depth = 0; a >= 0; a--)
                 {
                     if (t[a].IsSym(")")) depth++;
                     else if (t[a].IsSym("(") && --depth == 0) break;
                 }
-                if (a > 0 && t[a - 1].K == K.Word) a--;
-            }
+            // A call: by what the function gives; parentheses alone, or a function that gives
+            // its argument's type: by what they hold.
+            string f = a > 0 && t[a - 1].K == K.Word ? t[a - 1].S.ToLowerInvariant() : "";
+            if (f.Length > 0 && !PassThrough.Contains(f)) return TextFunctions.Contains(f);
             for (int k = a; k <= b && k >= 0; k++)
                 if (t[k].K == K.Str || (t[k].IsName && (t[k].S.ToLowerInvariant().Contains("char") || TextColumns().Contains(t[k].S)))) return true;
             return false;
         }
+
+        static readonly HashSet<string> PassThrough = new HashSet<string> { "isnull", "ifnull", "coalesce", "cast", "convert", "max", "min" };
+        static readonly HashSet<string> TextFunctions = new HashSet<string>
+            { "replace", "ltrim", "rtrim", "trim", "upper", "lower", "substring", "substr", "left", "right", "char", "nchar", "str", "replicate", "space" };
 
         HashSet<string> TextColumns()
         {
@@ -453,10 +461,11 @@ namespace SqlExpress
                 else if (x[i].Is("default") && i + 1 < x.Count)
                 {
                     int s = ++i;
-                    i = x[i].IsSym("(") ? Close(x, i) + 1 : (x[i].IsSym("-") || x[i].IsSym("+") ? i + 2 : i + 1);
+                    if (x[i].IsSym("-") || x[i].IsSym("+")) i++;
+                    i = x[i].IsSym("(") ? Close(x, i) + 1 : i + 1 < x.Count && x[i + 1].IsSym("(") ? Close(x, i + 1) + 1 : i + 1;
                     var d = x.GetRange(s, Math.Min(i, x.Count) - s);
                     Translate(d);
-                    c.Default = "(" + Lexer.Join(d) + ")";
+                    c.Default = Lexer.Join(d);
                 }
                 else if (x[i].IsSym("(")) i = Close(x, i) + 1;
                 else i++;

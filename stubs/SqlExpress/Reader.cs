@@ -136,9 +136,7 @@ namespace SqlExpress
                 for (int i = 0; i < n; i++)
                 {
                     if (r.IsDBNull(i)) { v[i] = DBNull.Value; continue; }
-                    object raw;
-                    try { raw = types[i] == typeof(DateTime) ? r.GetString(i) : r.GetValue(i); }
-                    catch (Exception) { raw = r.GetString(i); }
+                    object raw = Raw(r, i, types[i] == typeof(DateTime));
                     v[i] = types[i] == null ? raw : Convert(raw, types[i]);
                 }
                 rows.Add(v);
@@ -162,6 +160,17 @@ namespace SqlExpress
                 foreach (var row in rows) if (!(row[i] is DBNull)) row[i] = Convert(row[i], types[i]);
             }
             return new Reader(names, types, rows);
+        }
+
+        /// <summary>The stored value: text first for dates, else as SQLite reads it; DBNull when neither reads.</summary>
+        static object Raw(SqliteDataReader r, int i, bool text)
+        {
+            for (int k = text ? 0 : 1; k < 3; k++)
+            {
+                try { return k == 1 ? r.GetValue(i) : r.GetString(i); }
+                catch (Exception) { }
+            }
+            return DBNull.Value;
         }
 
         public static object Convert(object o, Type t)

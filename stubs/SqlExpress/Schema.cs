@@ -161,7 +161,7 @@ namespace SqlExpress
             if (rowidKey != null) sb.Append(" INTEGER CONSTRAINT " + Quote(rowidKey) + " PRIMARY KEY AUTOINCREMENT");
             else if (c.Type.Length > 0) sb.Append(" " + c.Type);
             if (c.NotNull) sb.Append(" NOT NULL");
-            if (c.Default != null) sb.Append(" DEFAULT " + c.Default);
+            if (c.Default != null) sb.Append(" DEFAULT (" + c.Default + ")");
             if (IsText(c.Type)) sb.Append(" COLLATE NOCASE");
             return sb.ToString();
         }
@@ -275,7 +275,8 @@ namespace SqlExpress
         /// <summary>Fills the temporary table that stands for INFORMATION_SCHEMA.view (or sys.databases).</summary>
         public string Fill(string view)
         {
-            string name = "sx_is_" + view.ToLowerInvariant();
+            view = view.ToLowerInvariant();
+            string name = "sx_is_" + view;
             var cols = Views[view];
             Exec("DROP TABLE IF EXISTS temp." + name);
             Exec("CREATE TEMP TABLE " + name + " (" +
