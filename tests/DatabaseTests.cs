@@ -173,6 +173,34 @@ namespace BelviTor.Tests
         }
 
         [Fact]
+        public void StoredUtcTimesShowInTheChosenZone()
+        {
+            Database.CreateMasterDB();
+            UTC.DataBaseConnection = Database.buildConnStr("belvitor");
+            UTC.SetCurrentTimeZone("Eastern Standard Time");
+            Assert.Equal(new DateTime(2026, 1, 15, 7, 0, 0), UTC.ConvertDateTime(new DateTime(2026, 1, 15, 12, 0, 0)));
+            Assert.Equal(new DateTime(2026, 7, 1, 8, 0, 0), UTC.ConvertDateTime(new DateTime(2026, 7, 1, 12, 0, 0)));
+            // Daylight time starts on the second Sunday of March (8 March 2026) at 2:00.
+            Assert.Equal(new DateTime(2026, 3, 8, 1, 59, 0), UTC.ConvertDateTime(new DateTime(2026, 3, 8, 6, 59, 0)));
+            Assert.Equal(new DateTime(2026, 3, 8, 3, 0, 0), UTC.ConvertDateTime(new DateTime(2026, 3, 8, 7, 0, 0)));
+            var L = Database.GetMasterStmt();
+            try
+            {
+                L.IgnoreReplicate = true;
+                L.DoSQL("INSERT INTO clients (code, name) VALUES ('TZ', 'Zones')");
+                Assert.True(L.DoSQL("SELECT NULL AS none, GETDATE() AS now FROM clients"));
+                Assert.Equal(DateTime.MinValue, L.UtcFetch("none"));
+                UTC.SetCurrentTimeZone("Unknown Zone");
+                Assert.Equal(new DateTime(2026, 1, 15, 12, 0, 0, DateTimeKind.Utc).ToLocalTime(), UTC.ConvertDateTime(new DateTime(2026, 1, 15, 12, 0, 0)));
+            }
+            finally
+            {
+                L.Close();
+            }
+            Assert.True(Database.DropSqlExpressDatabase("belvitor"));
+        }
+
+        [Fact]
         public void DroppingAndFindingAnUnknownDatabaseFailsQuietly()
         {
             Assert.False(Database.FindSqlExpressDatabase("patrol_NONE"));
