@@ -175,3 +175,41 @@ namespace BelviTor.Tests
         }
     }
 }
+
+namespace BelviTor.Tests
+{
+    public class AccessExportTests
+    {
+        [Fact]
+        public void AnAccessFileTakesRowsWrittenInItsDialect()
+        {
+            var mdb = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".mdb");
+            File.WriteAllBytes(mdb, new byte[0]);
+            var cnt = new NorleRio.OLE.SqlConn { ConnectionData = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + mdb };
+            var stmt = new NorleRio.OLE.SqlStmt(cnt);
+            try
+            {
+                Assert.True(stmt.DoSQL("CREATE TABLE tblInspectionForm (BarcodeNumber VARCHAR(16), InspectionDate DATETIME, InspectionTime DATETIME, [X co-ordinates] INT, Night BIT)"), stmt.LastError);
+                var h = new SqlHelper(SqlHelper.dbType.Access);
+                h.Add("BarcodeNumber", "S-1");
+                h.Add("InspectionDate", new DateTime(2026, 3, 4));
+                h.Add("InspectionTime", DateTime.MinValue.AddHours(14.5));
+                h.Add("X co-ordinates", 630123);
+                h.Add("Night", true);
+                Assert.True(stmt.DoSQL(h.BuildCmd("tblInspectionForm", true)), stmt.LastError);
+                stmt.Close();
+                Assert.True(stmt.DoSQL("SELECT * FROM tblInspectionForm WHERE Night = True"));
+                Assert.Equal(new DateTime(2026, 3, 4), stmt.dtfetch("InspectionDate"));
+                Assert.Equal(new TimeSpan(14, 30, 0), stmt.dtfetch("InspectionTime").TimeOfDay);
+                Assert.Equal(630123, stmt.ifetch("X co-ordinates"));
+                Assert.False(new NorleRio.OLE.SqlStmt(new NorleRio.OLE.SqlConn { ConnectionData = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + mdb + ".none" }).DoSQL("SELECT 1 AS one"));
+            }
+            finally
+            {
+                stmt.Close();
+                cnt.Close();
+                File.Delete(mdb);
+            }
+        }
+    }
+}
