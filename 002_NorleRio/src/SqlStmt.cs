@@ -121,7 +121,7 @@ namespace NorleRio
         {
             get
             {
-                if (conn == null) conn = new SqlConn { ConnectionData = ConnectionData, Mess = Mess };
+                if (conn == null) conn = new SqlConn { ConnectionData = ConnectionData };
                 return conn;
             }
         }
@@ -171,9 +171,7 @@ namespace NorleRio
 
         public void Close()
         {
-            result = null;
-            rowIndex = -1;
-            current = new myDataRow();
+            ClearResult();
             if (ownConn && conn != null)
             {
                 conn.Close();
@@ -185,9 +183,7 @@ namespace NorleRio
         {
             LastError = String.Empty;
             RowsAffected = 0;
-            result = null;
-            rowIndex = -1;
-            current = new myDataRow();
+            ClearResult();
             try
             {
                 using (var cmd = Conn.Connection.CreateCommand())
@@ -221,6 +217,13 @@ namespace NorleRio
                 if (Mess != null) Mess.Flush(ex.Message + " [" + sql + "]");
                 return false;
             }
+        }
+
+        private void ClearResult()
+        {
+            result = null;
+            rowIndex = -1;
+            current = new myDataRow();
         }
 
         /// <summary>
