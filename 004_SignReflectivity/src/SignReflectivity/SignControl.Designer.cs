@@ -2163,5 +2163,14 @@ namespace SignReflectivity
             this.grpEditComment.PerformLayout();
             this.ResumeLayout(false);
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }
