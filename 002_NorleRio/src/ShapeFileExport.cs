@@ -61,6 +61,10 @@ namespace NorleRio
                 }
                 go = stmt.dbSkip();
             }
+            // A column that is empty in every row has no type to take: it is written as text.
+            foreach (int i in present)
+                if (features.TrueForAll(f => f.Attributes[fields[i, 1]] == null))
+                    foreach (IFeature f in features) f.Attributes[fields[i, 1]] = string.Empty;
             Shapefile.WriteAllFeatures(features, (folder + baseName + ".shp").Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
     }

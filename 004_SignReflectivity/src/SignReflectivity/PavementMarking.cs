@@ -91,6 +91,7 @@ namespace SignReflectivity
       GroupReport.Left        = GroupInspection.Left;
 
       ButtonExcel.Visible  = false;
+      TimerNearBy.Enabled  = true;
     }
 
     private bool First = true;
@@ -495,9 +496,8 @@ namespace SignReflectivity
           string fullPath =
             path + Path.GetFileNameWithoutExtension(Path.GetTempFileName()) + ".pdf";
 
-          // Column 0 and the enlarged row heights apply only for the export. The finally block
-          // restores them even when the export throws.
-          GridReports.Columns[0].IsVisible = false;
+          // The enlarged row heights apply only for the export. The finally block restores them
+          // even when the export throws.
           var y    = GridReports.TableElement.RowHeight;
           var TH   = GridReports.TableElement.TableHeaderHeight;
           GridReports.TableElement.RowHeight = 20;
@@ -508,7 +508,6 @@ namespace SignReflectivity
           }
           finally
           {
-            GridReports.Columns[0].IsVisible = true;
             GridReports.TableElement.RowHeight = y;
             GridReports.TableElement.TableHeaderHeight = TH;
           }
@@ -648,6 +647,9 @@ namespace SignReflectivity
                 x = string.Format("{0:0.##}",
                     Globe.distance(sq.dfetch("latitude"), sq.dfetch("longitude"),
                       signControl.lastGPS.Latitude, signControl.lastGPS.Longitude));
+                break;
+              case "loc_date":
+                x = sq.dtfetch(d.field).ToString("yyyy-MM-dd HH:mm:ss.fff");
                 break;
               case "calc_direct":
                 dir = Globe.direction(signControl.lastGPS.Latitude, signControl.lastGPS.Longitude,
@@ -941,6 +943,9 @@ namespace SignReflectivity
                         x = LineWidthState[1]; // Acceptable
                       else
                         x = LineWidthState[0]; // Not Acceptable
+                    break;
+                  case "loc_date":
+                    x = myConvert.ToDateTime(x).ToString("yyyy-MM-dd HH:mm:ss.fff");
                     break;
                   case "u_zone":
                     add_data = false;
