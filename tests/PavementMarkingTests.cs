@@ -1,0 +1,195 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using NorleRio.Library;
+using SignReflectivity;
+using Telerik.WinControls.UI;
+using Xunit;
+using static BelviTor.Tests.Kit;
+
+namespace BelviTor.Tests
+{
+    /// <summary>
+    /// The pavement marking tab: PavementMarking created, given its client and shown as frmMain
+    /// does; GPS fixes reach it through signControl as they do in frmMain.
+    /// </summary>
+    public class PavementMarkingTests : IClassFixture<SignServer>, IDisposable
+    {
+        private readonly PavementMarking pm = new PavementMarking { Client = SignServer.Client };
+        private readonly Form host;
+
+        public PavementMarkingTests()
+        {
+            host = Host(pm);
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
+
+        private string T(string box)
+        {
+            return F<Control>(pm, box).Text;
+        }
+
+        private void Set(string box, string text)
+        {
+            F<Control>(pm, box).Text = text;
+        }
+
+        private void Select(string combo, string text)
+        {
+            var cbx = F<RadDropDownList>(pm, combo);
+            cbx.SelectedItem = cbx.Items.First(i => i.Text == text);
+        }
+
+        private static void Fix(double lat, double lon)
+        {
+            var p = new NorleRio.Location.GpsPosition { Latitude = lat, Longitude = lon, Heading = 0, IsValid = true, Speed = 10 };
+            new signControl().GPSLocation_LocationChanged(null, new NorleRio.Location.LocationChangedEventArgs(p));
+        }
+
+        /// <summary>One mark with its detail: type, direction, readings, width, classes and beads.</summary>
+        private void Mark(int slot, string type, string dir, string[] reads, string width, string cls, string beads)
+        {
+            Select("ComboMark" + slot, type);
+            Set("TextDir" + slot, dir);
+            Click(pm, "ButtonMark" + slot);
+            var boxes = F<FlowLayoutPanel>(pm, "FlowPanelReads").Controls;
+            for (int i = 0; i < 20; i++) boxes[i].Text = i < reads.Length ? reads[i] : "";
+            Call(pm, "TextMarkRead_Leave", boxes[0], EventArgs.Empty);
+            Set("TextWidth", width);
+            Select("ComboDurability", cls);
+            Select("ComboVisibility", cls);
+            Select("ComboBeadEmb", beads);
+            Select("ComboBeadDis", beads);
+            Click(pm, "ButtonBack");
+        }
+
+        /// <summary>A location with one site and zone at a GPS fix, saved.</summary>
+        private void Inspection(string location, string standard, double lat, double lon, Action marks)
+        {
+            Click(pm, "ButtonClear");
+            Set("TextLocation", location);
+            Select("ComboStandard", standard);
+            Fix(lat, lon);
+            Click(pm, "ButtonGPS");
+            marks();
+            Press("Message", "btnOK");
+            Click(pm, "ButtonSave");
+        }
+
+        private GridViewRowInfo Row(string grid, string location)
+        {
+            return F<RadGridView>(pm, grid).Rows.First(r => (string)r.Cells["location"].Value == location);
+        }
+
+        [Fact]
+        public void TheLookupsAreLoadedForANewInspection()
+        {
+            Assert.Equal(4, F<RadDropDownList>(pm, "ComboStandard").Items.Count);
+            Assert.Equal(6, F<RadDropDownList>(pm, "ComboMark1").Items.Count);
+            Assert.Equal(3, F<RadDropDownList>(pm, "ComboDurability").Items.Count);
+            Assert.Equal(new[] { "Poor", "Fair", "Excellent" }, F<RadDropDownList>(pm, "ComboBeadEmb").Items.Select(i => i.Text));
+            Assert.Equal(1, F<TabControl>(pm, "TabsZone").TabCount);
+        }
+
+        [Fact]
+        public void AnInspectionWithSitesZonesAndMarksIsSavedClearedAndReopenedFromTheLocations()
+        {
+            Inspection("Hwy 7 at Main", "Arterial", 46.0, -79.5, () =>
+            {
+                Mark(1, "Edge Line", "N", new[] { "200", "", "220" }, "10", "Good", "Excellent");
+                Assert.Equal("210", T("TextAverage"));
+                Mark(2, "Centre Line", "S", new[] { "180" }, "10", "Good", "Fair");
+                Click(pm, "ButtonZone");
+                Assert.Equal(2, F<TabControl>(pm, "TabsZone").TabCount);
+                Mark(1, "Stop Bar", "E", new[] { "300" }, "40", "Good", "Excellent");
+                Click(pm, "ButtonSite");
+                Assert.Equal(2, F<ComboBox>(pm, "ComboSite").Items.Count);
+            });
+            Assert.Equal(1, Count("select count(*) as n from marking_location where location='Hwy 7 at Main'"));
+            Assert.Equal(3, Count("select count(*) as n from marking_mark m join marking_location l on m.loc_code=l.uni_code and m.loc_date=l.date where l.location='Hwy 7 at Main'"));
+            Assert.Equal(4, Count("select count(*) as n from marking_reading r join marking_location l on r.loc_code=l.uni_code and r.loc_date=l.date where l.location='Hwy 7 at Main'"));
+            Assert.Equal(1, Count("select count(*) as n from marking_mark where average=210 and direction=0 and bead_embed='Excellent'"));
+
+            Click(pm, "ButtonClear");
+            Assert.Equal("", T("TextLocation"));
+
+            // The Locations grid follows the GPS on its own timer.
+            Assert.True(F<Timer>(pm, "TimerNearBy").Enabled);
+            Fix(46.0001, -79.5);
+            Call(pm, "TimerNearBy_Tick", F<Timer>(pm, "TimerNearBy"), EventArgs.Empty);
+            Row("GridNearBy", "Hwy 7 at Main").IsCurrent = true;
+            DoubleClick(pm, "GridNearBy");
+            Assert.Equal("Hwy 7 at Main", T("TextLocation"));
+            Assert.Equal("Arterial", T("ComboStandard"));
+            Assert.Equal("Edge Line", T("ComboMark1"));
+            Assert.Equal("S", T("TextDir2"));
+        }
+
+        [Fact]
+        public void ReportsOfTheLast180DaysAreFilteredByVerdictAndReopenTheRowClicked()
+        {
+            Inspection("Good Road", "Arterial", 47.0, -79.0, () =>
+                Mark(1, "Edge Line", "N", new[] { "200", "210" }, "10", "Good", "Excellent"));
+            Inspection("Worn Road", "Arterial", 47.1, -79.1, () =>
+                Mark(1, "Edge Line", "N", new[] { "60", "90" }, "10", "Poor", "Poor"));
+            Click(pm, "ButtonClear");
+
+            Func<string[]> shown = () => F<RadGridView>(pm, "GridReports").Rows.Select(r => (string)r.Cells["location"].Value).ToArray();
+            F<RadioButton>(pm, "RadioReportPoor").Checked = true;
+            Assert.Contains("Worn Road", shown());
+            Assert.DoesNotContain("Good Road", shown());
+            Assert.Equal("Fail", Row("GridReports", "Worn Road").Cells["result"].Value);
+            F<RadioButton>(pm, "RadioReportExcellent").Checked = true;
+            Assert.Contains("Good Road", shown());
+            Assert.DoesNotContain("Worn Road", shown());
+            F<RadioButton>(pm, "RadioButtonDeficiency").Checked = true;
+            Assert.DoesNotContain("Good Road", shown());
+            F<RadioButton>(pm, "RadioReportAll").Checked = true;
+            Assert.Contains("Good Road", shown());
+            Assert.Equal("Good", Row("GridReports", "Good Road").Cells["result"].Value);
+
+            Row("GridReports", "Worn Road").IsCurrent = true;
+            DoubleClick(pm, "GridReports");
+            Assert.Equal("Worn Road", T("TextLocation"));
+        }
+
+        [Fact]
+        public void TheReportPrintsToPdfWithItsLocationColumn()
+        {
+            Inspection("Printed Road", "Local", 48.0, -79.0, () =>
+                Mark(1, "Lane Line", "W", new[] { "100" }, "10", "Fair", "Fair"));
+            F<RadioButton>(pm, "RadioReportAll").Checked = true;
+            Answer("Error", f => ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick());
+            Click(pm, "ButtonPrint");
+            string reports = (Database.ExePath() + "Reports\\").Replace('\\', Path.DirectorySeparatorChar);
+            string pdf = new DirectoryInfo(reports).GetFiles("*.pdf").OrderBy(x => x.LastWriteTimeUtc).Last().FullName;
+            // The page's drawing (the first stream, deflated) writes each cell's text.
+            byte[] d = File.ReadAllBytes(pdf);
+            string raw = Encoding.GetEncoding(28591).GetString(d);
+            int start = raw.IndexOf("stream\n") + 9;
+            using (var z = new DeflateStream(new MemoryStream(d, start, raw.IndexOf("endstream", start) - start), CompressionMode.Decompress))
+            {
+                string page = new StreamReader(z, Encoding.ASCII).ReadToEnd();
+                Assert.Contains("(Location) Tj", page);
+                Assert.Contains("(Printed Road) Tj", page);
+            }
+        }
+
+        [Fact]
+        public void AThemeIsAppliedToTheTelerikControls()
+        {
+            string themes = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Themes");
+            Directory.CreateDirectory(themes);
+            File.WriteAllText(Path.Combine(themes, "Marsh.tssp"), "<Theme ThemeName=\"Marsh\" />");
+            pm.SetTheme("Marsh");
+            Assert.Equal("Marsh", F<RadGridView>(pm, "GridNearBy").ThemeName);
+        }
+    }
+}
