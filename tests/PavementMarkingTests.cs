@@ -185,9 +185,6 @@ namespace BelviTor.Tests
         [Fact]
         public void AThemeIsAppliedToTheTelerikControls()
         {
-            string themes = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Themes");
-            Directory.CreateDirectory(themes);
-            File.WriteAllText(Path.Combine(themes, "Marsh.tssp"), "<Theme ThemeName=\"Marsh\" />");
             pm.SetTheme("Marsh");
             Assert.Equal("Marsh", F<RadGridView>(pm, "GridNearBy").ThemeName);
         }

@@ -90,14 +90,19 @@ namespace BelviTor.Tests
         [Fact]
         public void ANewSignIsSavedAndReopenedWithItsTypeAndPosition()
         {
+            string signs = (Database.getDBPath() + "Signs").Replace('\\', Path.DirectorySeparatorChar);
+            Directory.CreateDirectory(signs);
+            using (var bmp = new System.Drawing.Bitmap(5, 7)) bmp.Save(Path.Combine(signs, "Ra-1.png"), System.Drawing.Imaging.ImageFormat.Png);
             Set("ebxSignID", "S-100");
-            Select("cbxNames", "Stop");
+            try { Select("cbxNames", "Stop"); }
+            finally { Directory.Delete(signs, true); }
+            Assert.Equal(7, F<PictureBox>(sc, "pbxSign").Image.Height);
             Assert.Equal("Ra-1", T("cbxOTM"));
             Assert.Equal("60 x 60", T("cbxSize"));
             Assert.Equal("35", T("ebxTargetText"));
             Assert.Equal("7", T("ebxTargetFace"));
-            Assert.NotNull(F<PictureBox>(sc, "pbxSign").Image);
             Select("cbxOTM", "Ra-1-75");
+            Assert.Equal(F<PictureBox>(sc, "pbxSign").Height, F<PictureBox>(sc, "pbxSign").Image.Height);
             Assert.Equal("75 x 75", T("cbxSize"));
             Select("cbxSize", "90 x 90");
             Assert.Equal("Ra-1-90", T("cbxOTM"));
@@ -457,9 +462,6 @@ namespace BelviTor.Tests
         [Fact]
         public void AThemeIsAppliedToTheTelerikControls()
         {
-            string themes = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Themes");
-            Directory.CreateDirectory(themes);
-            File.WriteAllText(Path.Combine(themes, "Desert.tssp"), "<Theme ThemeName=\"Desert\" />");
             sc.SetTheme("Desert");
             Assert.Equal("Desert", F<RadGridView>(sc, "gridReports").ThemeName);
             Assert.Equal("Desert", F<RadDropDownList>(sc, "cbxNames").ThemeName);

@@ -2341,7 +2341,8 @@ namespace SignReflectivity
       foreach( string n in names )
         foreach( string ext in new string[] { ".png", ".jpg", ".gif", ".bmp" } )
           {
-          string file = Database.getDBPath() + "Signs\\" + n + ext;
+          // Image.FromFile hands the name to the native graphics library, so it takes this system's separator.
+          string file = ( Database.getDBPath() + "Signs\\" + n + ext ).Replace( '\\', Path.DirectorySeparatorChar );
           if( n != string.Empty && myFile.Exists( file ) )
             return file;
           }
