@@ -322,8 +322,17 @@ namespace BelviTor.Tests
         {
             NewSign("S-900", "Stop", 43.9, -80.9);
             Click(sc, "btnClear");
-            sc.rfHandler = new ReflectHandler { InvokeForm = host };
-            sc.rfHandler.DataEvent += d => Call(sc, "ReflectHandler_DataEvent", d);
+            // As frmMain's Admin tab does: the handler is made, its port fails here and stays shut.
+            Registration.SetConfigValue("REFLECT_COMM", "COM0", "BelviTor.exe");
+            try
+            {
+                Press("Message", "btnOK");
+                sc.startReflect(true);
+            }
+            finally
+            {
+                Registration.SetConfigValue("REFLECT_COMM", "None", "BelviTor.exe");
+            }
             Call(sc.rfHandler, "ParseLine", "S-900,120.5,30");
             Application.DoEvents();
             Assert.Equal("S-900", T("ebxSignID"));
