@@ -392,6 +392,8 @@ namespace BelviTor.Tests
             NewSign("R-2", "Stop", 44.2, -80.2);
             Readings("90", "90", "90", "90", "30", "30", "30", "30");
             Click(sc, "btnInspectSave");
+            F<RadioButton>(sc, "rbtnVisualUnacceptable").Checked = true;
+            Click(sc, "btnVisualSave");
             Click(sc, "btnClear");
 
             F<RadioButton>(sc, "rbtnReportReflect").Checked = true;
@@ -403,6 +405,11 @@ namespace BelviTor.Tests
             F<RadioButton>(sc, "rbtnReportAll").Checked = true;
             ids = grid.Rows.Select(r => (string)r.Cells["sign_id"].Value).ToList();
             Assert.Contains("R-2", ids);
+            F<RadioButton>(sc, "rbtnReportVisual").Checked = true;
+            F<RadioButton>(sc, "rbtnReportUnacceptable").Checked = true;
+            Assert.Equal(new[] { "R-2" }, grid.Rows.Select(r => (string)r.Cells["sign_id"].Value).Where(id => id.StartsWith("R-")));
+            F<RadioButton>(sc, "rbtnReportReflect").Checked = true;
+            F<RadioButton>(sc, "rbtnReportMarginal").Checked = true;
 
             grid.Rows.First(r => (string)r.Cells["sign_id"].Value == "R-1").IsCurrent = true;
             DoubleClick(sc, "gridReports");
