@@ -5467,7 +5467,1126 @@ namespace AssetInspection
             this.CheckWRoRSL.AutoSize = true;
         }
 
-//PART6//
+        private void InitializeComponentPart6()
+        {
+            this.CheckWRoRSL.Location = new System.Drawing.Point(352, 24);
+            this.CheckWRoRSL.Name = "CheckWRoRSL";
+            this.CheckWRoRSL.Size = new System.Drawing.Size(58, 24);
+            this.CheckWRoRSL.TabIndex = 5;
+            this.CheckWRoRSL.Text = "RSL";
+            this.CheckWRoRSL.UseVisualStyleBackColor = true;
+            //
+            // CheckWRoDry
+            //
+            this.CheckWRoDry.AutoSize = true;
+            this.CheckWRoDry.Location = new System.Drawing.Point(8, 24);
+            this.CheckWRoDry.Name = "CheckWRoDry";
+            this.CheckWRoDry.Size = new System.Drawing.Size(52, 24);
+            this.CheckWRoDry.TabIndex = 0;
+            this.CheckWRoDry.Text = "Dry";
+            this.CheckWRoDry.UseVisualStyleBackColor = true;
+            //
+            // CheckWRoWet
+            //
+            this.CheckWRoWet.AutoSize = true;
+            this.CheckWRoWet.Location = new System.Drawing.Point(64, 24);
+            this.CheckWRoWet.Name = "CheckWRoWet";
+            this.CheckWRoWet.Size = new System.Drawing.Size(54, 24);
+            this.CheckWRoWet.TabIndex = 1;
+            this.CheckWRoWet.Text = "Wet";
+            this.CheckWRoWet.UseVisualStyleBackColor = true;
+            //
+            // CheckWRoRPSC
+            //
+            this.CheckWRoRPSC.AutoSize = true;
+            this.CheckWRoRPSC.Location = new System.Drawing.Point(120, 24);
+            this.CheckWRoRPSC.Name = "CheckWRoRPSC";
+            this.CheckWRoRPSC.Size = new System.Drawing.Size(66, 24);
+            this.CheckWRoRPSC.TabIndex = 2;
+            this.CheckWRoRPSC.Text = "RPSC";
+            this.CheckWRoRPSC.UseVisualStyleBackColor = true;
+            //
+            // CheckWRoRSC
+            //
+            this.CheckWRoRSC.AutoSize = true;
+            this.CheckWRoRSC.Location = new System.Drawing.Point(188, 24);
+            this.CheckWRoRSC.Name = "CheckWRoRSC";
+            this.CheckWRoRSC.Size = new System.Drawing.Size(56, 24);
+            this.CheckWRoRSC.TabIndex = 3;
+            this.CheckWRoRSC.Text = "RSC";
+            this.CheckWRoRSC.UseVisualStyleBackColor = true;
+            //
+            // CheckWRoRI
+            //
+            this.CheckWRoRI.AutoSize = true;
+            this.CheckWRoRI.Location = new System.Drawing.Point(246, 24);
+            this.CheckWRoRI.Name = "CheckWRoRI";
+            this.CheckWRoRI.Size = new System.Drawing.Size(40, 24);
+            this.CheckWRoRI.TabIndex = 4;
+            this.CheckWRoRI.Text = "RI";
+            this.CheckWRoRI.UseVisualStyleBackColor = true;
+            //
+            // LabelWTemp
+            //
+            this.LabelWTemp.AutoSize = true;
+            this.LabelWTemp.Location = new System.Drawing.Point(248, 156);
+            this.LabelWTemp.Name = "LabelWTemp";
+            this.LabelWTemp.Size = new System.Drawing.Size(50, 20);
+            this.LabelWTemp.TabIndex = 3;
+            this.LabelWTemp.Text = "Temp";
+            //
+            // LabelWWind
+            //
+            this.LabelWWind.AutoSize = true;
+            this.LabelWWind.Location = new System.Drawing.Point(384, 156);
+            this.LabelWWind.Name = "LabelWWind";
+            this.LabelWWind.Size = new System.Drawing.Size(46, 20);
+            this.LabelWWind.TabIndex = 5;
+            this.LabelWWind.Text = "Wind";
+            //
+            // TextWTemp
+            //
+            this.TextWTemp.Location = new System.Drawing.Point(304, 152);
+            this.TextWTemp.Name = "TextWTemp";
+            this.TextWTemp.Size = new System.Drawing.Size(64, 26);
+            this.TextWTemp.TabIndex = 4;
+            //
+            // TextWWind
+            //
+            this.TextWWind.Location = new System.Drawing.Point(440, 152);
+            this.TextWWind.Name = "TextWWind";
+            this.TextWWind.Size = new System.Drawing.Size(72, 26);
+            this.TextWWind.TabIndex = 6;
+            //
+            // GroupWPrec
+            //
+            this.GroupWPrec.Controls.Add(this.CheckWPrAN);
+            this.GroupWPrec.Controls.Add(this.CheckWPrA);
+            this.GroupWPrec.Controls.Add(this.CheckWPrAR);
+            this.GroupWPrec.Controls.Add(this.CheckWPrFR);
+            this.GroupWPrec.Controls.Add(this.CheckWPrAS);
+            this.GroupWPrec.Controls.Add(this.CheckWPrAW);
+            this.GroupWPrec.Controls.Add(this.CheckWPrAD);
+            this.GroupWPrec.Location = new System.Drawing.Point(32, 56);
+            this.GroupWPrec.Name = "GroupWPrec";
+            this.GroupWPrec.Size = new System.Drawing.Size(480, 64);
+            this.GroupWPrec.TabIndex = 2;
+            this.GroupWPrec.TabStop = false;
+            this.GroupWPrec.Text = "Precipitation";
+            //
+            // CheckWPrAN
+            //
+            this.CheckWPrAN.AutoSize = true;
+            this.CheckWPrAN.Location = new System.Drawing.Point(8, 24);
+            this.CheckWPrAN.Name = "CheckWPrAN";
+            this.CheckWPrAN.Size = new System.Drawing.Size(52, 24);
+            this.CheckWPrAN.TabIndex = 0;
+            this.CheckWPrAN.Text = "nil";
+            this.CheckWPrAN.UseVisualStyleBackColor = true;
+            //
+            // CheckWPrA
+            //
+            this.CheckWPrA.AutoSize = true;
+            this.CheckWPrA.Location = new System.Drawing.Point(64, 24);
+            this.CheckWPrA.Name = "CheckWPrA";
+            this.CheckWPrA.Size = new System.Drawing.Size(52, 24);
+            this.CheckWPrA.TabIndex = 1;
+            this.CheckWPrA.Text = "A";
+            this.CheckWPrA.UseVisualStyleBackColor = true;
+            //
+            // CheckWPrAR
+            //
+            this.CheckWPrAR.AutoSize = true;
+            this.CheckWPrAR.Location = new System.Drawing.Point(112, 24);
+            this.CheckWPrAR.Name = "CheckWPrAR";
+            this.CheckWPrAR.Size = new System.Drawing.Size(52, 24);
+            this.CheckWPrAR.TabIndex = 2;
+            this.CheckWPrAR.Text = "AR";
+            this.CheckWPrAR.UseVisualStyleBackColor = true;
+            //
+            // CheckWPrFR
+            //
+            this.CheckWPrFR.AutoSize = true;
+            this.CheckWPrFR.Location = new System.Drawing.Point(168, 24);
+            this.CheckWPrFR.Name = "CheckWPrFR";
+            this.CheckWPrFR.Size = new System.Drawing.Size(52, 24);
+            this.CheckWPrFR.TabIndex = 3;
+            this.CheckWPrFR.Text = "FR";
+            this.CheckWPrFR.UseVisualStyleBackColor = true;
+            //
+            // CheckWPrAS
+            //
+            this.CheckWPrAS.AutoSize = true;
+            this.CheckWPrAS.Location = new System.Drawing.Point(224, 24);
+            this.CheckWPrAS.Name = "CheckWPrAS";
+            this.CheckWPrAS.Size = new System.Drawing.Size(52, 24);
+            this.CheckWPrAS.TabIndex = 4;
+            this.CheckWPrAS.Text = "AS";
+            this.CheckWPrAS.UseVisualStyleBackColor = true;
+            //
+            // CheckWPrAW
+            //
+            this.CheckWPrAW.AutoSize = true;
+            this.CheckWPrAW.Location = new System.Drawing.Point(280, 24);
+            this.CheckWPrAW.Name = "CheckWPrAW";
+            this.CheckWPrAW.Size = new System.Drawing.Size(52, 24);
+            this.CheckWPrAW.TabIndex = 5;
+            this.CheckWPrAW.Text = "AW";
+            this.CheckWPrAW.UseVisualStyleBackColor = true;
+            //
+            // CheckWPrAD
+            //
+            this.CheckWPrAD.AutoSize = true;
+            this.CheckWPrAD.Location = new System.Drawing.Point(336, 24);
+            this.CheckWPrAD.Name = "CheckWPrAD";
+            this.CheckWPrAD.Size = new System.Drawing.Size(52, 24);
+            this.CheckWPrAD.TabIndex = 6;
+            this.CheckWPrAD.Text = "AD";
+            this.CheckWPrAD.UseVisualStyleBackColor = true;
+            //
+            // LabelWTitle
+            //
+            this.LabelWTitle.AutoSize = true;
+            this.LabelWTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelWTitle.Location = new System.Drawing.Point(32, 16);
+            this.LabelWTitle.Name = "LabelWTitle";
+            this.LabelWTitle.Size = new System.Drawing.Size(160, 20);
+            this.LabelWTitle.TabIndex = 0;
+            this.LabelWTitle.Text = "AMC Weather Report";
+            //
+            // TabWeatherX
+            //
+            this.TabWeatherX.Controls.Add(this.groupBox1);
+            this.TabWeatherX.Controls.Add(this.PictureWSky);
+            this.TabWeatherX.Controls.Add(this.ButtonWXCancel);
+            this.TabWeatherX.Controls.Add(this.ButtonWXSave);
+            this.TabWeatherX.Controls.Add(this.GroupWVisibility);
+            this.TabWeatherX.Controls.Add(this.GroupWWindDir);
+            this.TabWeatherX.Controls.Add(this.GroupWWind);
+            this.TabWeatherX.Controls.Add(this.GroupWPrecipitation);
+            this.TabWeatherX.Controls.Add(this.GroupWSky);
+            this.TabWeatherX.Location = new System.Drawing.Point(4, 44);
+            this.TabWeatherX.Name = "TabWeatherX";
+            this.TabWeatherX.Padding = new System.Windows.Forms.Padding(3);
+            this.TabWeatherX.Size = new System.Drawing.Size(1004, 662);
+            this.TabWeatherX.TabIndex = 5;
+            this.TabWeatherX.Text = "Weather";
+            this.TabWeatherX.UseVisualStyleBackColor = true;
+            //
+            // groupBox1
+            //
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.ebxRoadTemp);
+            this.groupBox1.Controls.Add(this.ebxAirTemp);
+            this.groupBox1.Location = new System.Drawing.Point(32, 16);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(280, 64);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Temperature";
+            //
+            // label1
+            //
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(8, 28);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(44, 20);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Road";
+            //
+            // ebxRoadTemp
+            //
+            this.ebxRoadTemp.Location = new System.Drawing.Point(56, 24);
+            this.ebxRoadTemp.Name = "ebxRoadTemp";
+            this.ebxRoadTemp.Size = new System.Drawing.Size(64, 26);
+            this.ebxRoadTemp.TabIndex = 1;
+            //
+            // label2
+            //
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(144, 28);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(28, 20);
+            this.label2.TabIndex = 2;
+            this.label2.Text = "Air";
+            //
+            // ebxAirTemp
+            //
+            this.ebxAirTemp.Location = new System.Drawing.Point(184, 24);
+            this.ebxAirTemp.Name = "ebxAirTemp";
+            this.ebxAirTemp.Size = new System.Drawing.Size(64, 26);
+            this.ebxAirTemp.TabIndex = 3;
+            //
+            // GroupWSky
+            //
+            this.GroupWSky.Controls.Add(this.RadioWSkyClear);
+            this.GroupWSky.Controls.Add(this.RadioWSkyCloudy);
+            this.GroupWSky.Controls.Add(this.RadioWSkyOvercast);
+            this.GroupWSky.Location = new System.Drawing.Point(32, 96);
+            this.GroupWSky.Name = "GroupWSky";
+            this.GroupWSky.Size = new System.Drawing.Size(280, 64);
+            this.GroupWSky.TabIndex = 1;
+            this.GroupWSky.TabStop = false;
+            this.GroupWSky.Text = "Sky";
+            //
+            // RadioWSkyClear
+            //
+            this.RadioWSkyClear.AutoSize = true;
+            this.RadioWSkyClear.Location = new System.Drawing.Point(8, 24);
+            this.RadioWSkyClear.Name = "RadioWSkyClear";
+            this.RadioWSkyClear.Size = new System.Drawing.Size(84, 24);
+            this.RadioWSkyClear.TabIndex = 0;
+            this.RadioWSkyClear.TabStop = true;
+            this.RadioWSkyClear.Text = "Clear";
+            this.RadioWSkyClear.UseVisualStyleBackColor = true;
+            this.RadioWSkyClear.CheckedChanged += new System.EventHandler(this.RadioWSky_CheckedChanged);
+            //
+            // RadioWSkyCloudy
+            //
+            this.RadioWSkyCloudy.AutoSize = true;
+            this.RadioWSkyCloudy.Location = new System.Drawing.Point(96, 24);
+            this.RadioWSkyCloudy.Name = "RadioWSkyCloudy";
+            this.RadioWSkyCloudy.Size = new System.Drawing.Size(84, 24);
+            this.RadioWSkyCloudy.TabIndex = 1;
+            this.RadioWSkyCloudy.TabStop = true;
+            this.RadioWSkyCloudy.Text = "Cloudy";
+            this.RadioWSkyCloudy.UseVisualStyleBackColor = true;
+            this.RadioWSkyCloudy.CheckedChanged += new System.EventHandler(this.RadioWSky_CheckedChanged);
+            //
+            // RadioWSkyOvercast
+            //
+            this.RadioWSkyOvercast.AutoSize = true;
+            this.RadioWSkyOvercast.Location = new System.Drawing.Point(184, 24);
+            this.RadioWSkyOvercast.Name = "RadioWSkyOvercast";
+            this.RadioWSkyOvercast.Size = new System.Drawing.Size(84, 24);
+            this.RadioWSkyOvercast.TabIndex = 2;
+            this.RadioWSkyOvercast.TabStop = true;
+            this.RadioWSkyOvercast.Text = "Overcast";
+            this.RadioWSkyOvercast.UseVisualStyleBackColor = true;
+            this.RadioWSkyOvercast.CheckedChanged += new System.EventHandler(this.RadioWSky_CheckedChanged);
+            //
+            // PictureWSky
+            //
+            this.PictureWSky.Location = new System.Drawing.Point(328, 104);
+            this.PictureWSky.Name = "PictureWSky";
+            this.PictureWSky.Size = new System.Drawing.Size(48, 48);
+            this.PictureWSky.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.PictureWSky.TabIndex = 2;
+            this.PictureWSky.TabStop = false;
+            //
+            // GroupWPrecipitation
+            //
+            this.GroupWPrecipitation.Controls.Add(this.RadioWPerNone);
+            this.GroupWPrecipitation.Controls.Add(this.RadioWPerRain);
+            this.GroupWPrecipitation.Controls.Add(this.RadioWPerDrySnow);
+            this.GroupWPrecipitation.Controls.Add(this.RadioWPerWetSnow);
+            this.GroupWPrecipitation.Controls.Add(this.RadioWPerSleet);
+            this.GroupWPrecipitation.Controls.Add(this.RadioWPerScatFlurries);
+            this.GroupWPrecipitation.Controls.Add(this.RadioWPerFreezRain);
+            this.GroupWPrecipitation.Location = new System.Drawing.Point(32, 176);
+            this.GroupWPrecipitation.Name = "GroupWPrecipitation";
+            this.GroupWPrecipitation.Size = new System.Drawing.Size(760, 64);
+            this.GroupWPrecipitation.TabIndex = 3;
+            this.GroupWPrecipitation.TabStop = false;
+            this.GroupWPrecipitation.Text = "Precipitation";
+            //
+            // RadioWPerNone
+            //
+            this.RadioWPerNone.AutoSize = true;
+            this.RadioWPerNone.Location = new System.Drawing.Point(8, 24);
+            this.RadioWPerNone.Name = "RadioWPerNone";
+            this.RadioWPerNone.Size = new System.Drawing.Size(100, 24);
+            this.RadioWPerNone.TabIndex = 0;
+            this.RadioWPerNone.TabStop = true;
+            this.RadioWPerNone.Text = "None";
+            this.RadioWPerNone.UseVisualStyleBackColor = true;
+            //
+            // RadioWPerRain
+            //
+            this.RadioWPerRain.AutoSize = true;
+            this.RadioWPerRain.Location = new System.Drawing.Point(112, 24);
+            this.RadioWPerRain.Name = "RadioWPerRain";
+            this.RadioWPerRain.Size = new System.Drawing.Size(100, 24);
+            this.RadioWPerRain.TabIndex = 1;
+            this.RadioWPerRain.TabStop = true;
+            this.RadioWPerRain.Text = "Rain";
+            this.RadioWPerRain.UseVisualStyleBackColor = true;
+            //
+            // RadioWPerDrySnow
+            //
+            this.RadioWPerDrySnow.AutoSize = true;
+            this.RadioWPerDrySnow.Location = new System.Drawing.Point(216, 24);
+            this.RadioWPerDrySnow.Name = "RadioWPerDrySnow";
+            this.RadioWPerDrySnow.Size = new System.Drawing.Size(100, 24);
+            this.RadioWPerDrySnow.TabIndex = 2;
+            this.RadioWPerDrySnow.TabStop = true;
+            this.RadioWPerDrySnow.Text = "Dry Snow";
+            this.RadioWPerDrySnow.UseVisualStyleBackColor = true;
+            //
+            // RadioWPerWetSnow
+            //
+            this.RadioWPerWetSnow.AutoSize = true;
+            this.RadioWPerWetSnow.Location = new System.Drawing.Point(320, 24);
+            this.RadioWPerWetSnow.Name = "RadioWPerWetSnow";
+            this.RadioWPerWetSnow.Size = new System.Drawing.Size(100, 24);
+            this.RadioWPerWetSnow.TabIndex = 3;
+            this.RadioWPerWetSnow.TabStop = true;
+            this.RadioWPerWetSnow.Text = "Wet Snow";
+            this.RadioWPerWetSnow.UseVisualStyleBackColor = true;
+            //
+            // RadioWPerSleet
+            //
+            this.RadioWPerSleet.AutoSize = true;
+            this.RadioWPerSleet.Location = new System.Drawing.Point(424, 24);
+            this.RadioWPerSleet.Name = "RadioWPerSleet";
+            this.RadioWPerSleet.Size = new System.Drawing.Size(100, 24);
+            this.RadioWPerSleet.TabIndex = 4;
+            this.RadioWPerSleet.TabStop = true;
+            this.RadioWPerSleet.Text = "Sleet";
+            this.RadioWPerSleet.UseVisualStyleBackColor = true;
+            //
+            // RadioWPerScatFlurries
+            //
+            this.RadioWPerScatFlurries.AutoSize = true;
+            this.RadioWPerScatFlurries.Location = new System.Drawing.Point(528, 24);
+            this.RadioWPerScatFlurries.Name = "RadioWPerScatFlurries";
+            this.RadioWPerScatFlurries.Size = new System.Drawing.Size(100, 24);
+            this.RadioWPerScatFlurries.TabIndex = 5;
+            this.RadioWPerScatFlurries.TabStop = true;
+            this.RadioWPerScatFlurries.Text = "Flurries";
+            this.RadioWPerScatFlurries.UseVisualStyleBackColor = true;
+            //
+            // RadioWPerFreezRain
+            //
+            this.RadioWPerFreezRain.AutoSize = true;
+            this.RadioWPerFreezRain.Location = new System.Drawing.Point(632, 24);
+            this.RadioWPerFreezRain.Name = "RadioWPerFreezRain";
+            this.RadioWPerFreezRain.Size = new System.Drawing.Size(100, 24);
+            this.RadioWPerFreezRain.TabIndex = 6;
+            this.RadioWPerFreezRain.TabStop = true;
+            this.RadioWPerFreezRain.Text = "Freezing Rain";
+            this.RadioWPerFreezRain.UseVisualStyleBackColor = true;
+            //
+            // GroupWWind
+            //
+            this.GroupWWind.Controls.Add(this.RadioWWNone);
+            this.GroupWWind.Controls.Add(this.RadioWWLight);
+            this.GroupWWind.Controls.Add(this.RadioWWModerate);
+            this.GroupWWind.Controls.Add(this.RadioWWStrong);
+            this.GroupWWind.Location = new System.Drawing.Point(32, 256);
+            this.GroupWWind.Name = "GroupWWind";
+            this.GroupWWind.Size = new System.Drawing.Size(400, 64);
+            this.GroupWWind.TabIndex = 4;
+            this.GroupWWind.TabStop = false;
+            this.GroupWWind.Text = "Wind";
+            //
+            // RadioWWNone
+            //
+            this.RadioWWNone.AutoSize = true;
+            this.RadioWWNone.Location = new System.Drawing.Point(8, 24);
+            this.RadioWWNone.Name = "RadioWWNone";
+            this.RadioWWNone.Size = new System.Drawing.Size(92, 24);
+            this.RadioWWNone.TabIndex = 0;
+            this.RadioWWNone.TabStop = true;
+            this.RadioWWNone.Text = "None";
+            this.RadioWWNone.UseVisualStyleBackColor = true;
+            //
+            // RadioWWLight
+            //
+            this.RadioWWLight.AutoSize = true;
+            this.RadioWWLight.Location = new System.Drawing.Point(104, 24);
+            this.RadioWWLight.Name = "RadioWWLight";
+            this.RadioWWLight.Size = new System.Drawing.Size(92, 24);
+            this.RadioWWLight.TabIndex = 1;
+            this.RadioWWLight.TabStop = true;
+            this.RadioWWLight.Text = "Light";
+            this.RadioWWLight.UseVisualStyleBackColor = true;
+            //
+            // RadioWWModerate
+            //
+            this.RadioWWModerate.AutoSize = true;
+            this.RadioWWModerate.Location = new System.Drawing.Point(200, 24);
+            this.RadioWWModerate.Name = "RadioWWModerate";
+            this.RadioWWModerate.Size = new System.Drawing.Size(92, 24);
+            this.RadioWWModerate.TabIndex = 2;
+            this.RadioWWModerate.TabStop = true;
+            this.RadioWWModerate.Text = "Moderate";
+            this.RadioWWModerate.UseVisualStyleBackColor = true;
+            //
+            // RadioWWStrong
+            //
+            this.RadioWWStrong.AutoSize = true;
+            this.RadioWWStrong.Location = new System.Drawing.Point(296, 24);
+            this.RadioWWStrong.Name = "RadioWWStrong";
+            this.RadioWWStrong.Size = new System.Drawing.Size(92, 24);
+            this.RadioWWStrong.TabIndex = 3;
+            this.RadioWWStrong.TabStop = true;
+            this.RadioWWStrong.Text = "Strong";
+            this.RadioWWStrong.UseVisualStyleBackColor = true;
+            //
+            // GroupWWindDir
+            //
+            this.GroupWWindDir.Controls.Add(this.RadioWWDNorth);
+            this.GroupWWindDir.Controls.Add(this.RadioWWDNorthEast);
+            this.GroupWWindDir.Controls.Add(this.RadioWWDEast);
+            this.GroupWWindDir.Controls.Add(this.RadioWWDSouthEast);
+            this.GroupWWindDir.Controls.Add(this.RadioWWDSouth);
+            this.GroupWWindDir.Controls.Add(this.RadioWWDSouthWest);
+            this.GroupWWindDir.Controls.Add(this.RadioWWDWest);
+            this.GroupWWindDir.Controls.Add(this.RadioWWDNorthWest);
+            this.GroupWWindDir.Location = new System.Drawing.Point(32, 336);
+            this.GroupWWindDir.Name = "GroupWWindDir";
+            this.GroupWWindDir.Size = new System.Drawing.Size(480, 64);
+            this.GroupWWindDir.TabIndex = 5;
+            this.GroupWWindDir.TabStop = false;
+            this.GroupWWindDir.Text = "Wind Direction";
+            //
+            // RadioWWDNorth
+            //
+            this.RadioWWDNorth.AutoSize = true;
+            this.RadioWWDNorth.Location = new System.Drawing.Point(8, 24);
+            this.RadioWWDNorth.Name = "RadioWWDNorth";
+            this.RadioWWDNorth.Size = new System.Drawing.Size(54, 24);
+            this.RadioWWDNorth.TabIndex = 0;
+            this.RadioWWDNorth.TabStop = true;
+            this.RadioWWDNorth.Text = "N";
+            this.RadioWWDNorth.UseVisualStyleBackColor = true;
+            //
+            // RadioWWDNorthEast
+            //
+            this.RadioWWDNorthEast.AutoSize = true;
+            this.RadioWWDNorthEast.Location = new System.Drawing.Point(66, 24);
+            this.RadioWWDNorthEast.Name = "RadioWWDNorthEast";
+            this.RadioWWDNorthEast.Size = new System.Drawing.Size(54, 24);
+            this.RadioWWDNorthEast.TabIndex = 1;
+            this.RadioWWDNorthEast.TabStop = true;
+            this.RadioWWDNorthEast.Text = "NE";
+            this.RadioWWDNorthEast.UseVisualStyleBackColor = true;
+            //
+            // RadioWWDEast
+            //
+            this.RadioWWDEast.AutoSize = true;
+            this.RadioWWDEast.Location = new System.Drawing.Point(124, 24);
+            this.RadioWWDEast.Name = "RadioWWDEast";
+            this.RadioWWDEast.Size = new System.Drawing.Size(54, 24);
+            this.RadioWWDEast.TabIndex = 2;
+            this.RadioWWDEast.TabStop = true;
+            this.RadioWWDEast.Text = "E";
+            this.RadioWWDEast.UseVisualStyleBackColor = true;
+            //
+            // RadioWWDSouthEast
+            //
+            this.RadioWWDSouthEast.AutoSize = true;
+            this.RadioWWDSouthEast.Location = new System.Drawing.Point(182, 24);
+            this.RadioWWDSouthEast.Name = "RadioWWDSouthEast";
+            this.RadioWWDSouthEast.Size = new System.Drawing.Size(54, 24);
+            this.RadioWWDSouthEast.TabIndex = 3;
+            this.RadioWWDSouthEast.TabStop = true;
+            this.RadioWWDSouthEast.Text = "SE";
+            this.RadioWWDSouthEast.UseVisualStyleBackColor = true;
+            //
+            // RadioWWDSouth
+            //
+            this.RadioWWDSouth.AutoSize = true;
+            this.RadioWWDSouth.Location = new System.Drawing.Point(240, 24);
+            this.RadioWWDSouth.Name = "RadioWWDSouth";
+            this.RadioWWDSouth.Size = new System.Drawing.Size(54, 24);
+            this.RadioWWDSouth.TabIndex = 4;
+            this.RadioWWDSouth.TabStop = true;
+            this.RadioWWDSouth.Text = "S";
+            this.RadioWWDSouth.UseVisualStyleBackColor = true;
+            //
+            // RadioWWDSouthWest
+            //
+            this.RadioWWDSouthWest.AutoSize = true;
+            this.RadioWWDSouthWest.Location = new System.Drawing.Point(298, 24);
+            this.RadioWWDSouthWest.Name = "RadioWWDSouthWest";
+            this.RadioWWDSouthWest.Size = new System.Drawing.Size(54, 24);
+            this.RadioWWDSouthWest.TabIndex = 5;
+            this.RadioWWDSouthWest.TabStop = true;
+            this.RadioWWDSouthWest.Text = "SW";
+            this.RadioWWDSouthWest.UseVisualStyleBackColor = true;
+            //
+            // RadioWWDWest
+            //
+            this.RadioWWDWest.AutoSize = true;
+            this.RadioWWDWest.Location = new System.Drawing.Point(356, 24);
+            this.RadioWWDWest.Name = "RadioWWDWest";
+            this.RadioWWDWest.Size = new System.Drawing.Size(54, 24);
+            this.RadioWWDWest.TabIndex = 6;
+            this.RadioWWDWest.TabStop = true;
+            this.RadioWWDWest.Text = "W";
+            this.RadioWWDWest.UseVisualStyleBackColor = true;
+            //
+            // RadioWWDNorthWest
+            //
+            this.RadioWWDNorthWest.AutoSize = true;
+            this.RadioWWDNorthWest.Location = new System.Drawing.Point(414, 24);
+            this.RadioWWDNorthWest.Name = "RadioWWDNorthWest";
+            this.RadioWWDNorthWest.Size = new System.Drawing.Size(54, 24);
+            this.RadioWWDNorthWest.TabIndex = 7;
+            this.RadioWWDNorthWest.TabStop = true;
+            this.RadioWWDNorthWest.Text = "NW";
+            this.RadioWWDNorthWest.UseVisualStyleBackColor = true;
+            //
+            // GroupWVisibility
+            //
+            this.GroupWVisibility.Controls.Add(this.RadioWVisGood);
+            this.GroupWVisibility.Controls.Add(this.RadioWVisFair);
+            this.GroupWVisibility.Controls.Add(this.RadioWVisPoor);
+            this.GroupWVisibility.Controls.Add(this.CheckWVisFog);
+            this.GroupWVisibility.Location = new System.Drawing.Point(32, 416);
+            this.GroupWVisibility.Name = "GroupWVisibility";
+            this.GroupWVisibility.Size = new System.Drawing.Size(400, 64);
+            this.GroupWVisibility.TabIndex = 6;
+            this.GroupWVisibility.TabStop = false;
+            this.GroupWVisibility.Text = "Visibility";
+            //
+            // RadioWVisGood
+            //
+            this.RadioWVisGood.AutoSize = true;
+            this.RadioWVisGood.Location = new System.Drawing.Point(8, 24);
+            this.RadioWVisGood.Name = "RadioWVisGood";
+            this.RadioWVisGood.Size = new System.Drawing.Size(84, 24);
+            this.RadioWVisGood.TabIndex = 0;
+            this.RadioWVisGood.TabStop = true;
+            this.RadioWVisGood.Text = "Good";
+            this.RadioWVisGood.UseVisualStyleBackColor = true;
+            //
+            // RadioWVisFair
+            //
+            this.RadioWVisFair.AutoSize = true;
+            this.RadioWVisFair.Location = new System.Drawing.Point(96, 24);
+            this.RadioWVisFair.Name = "RadioWVisFair";
+            this.RadioWVisFair.Size = new System.Drawing.Size(84, 24);
+            this.RadioWVisFair.TabIndex = 1;
+            this.RadioWVisFair.TabStop = true;
+            this.RadioWVisFair.Text = "Fair";
+            this.RadioWVisFair.UseVisualStyleBackColor = true;
+            //
+            // RadioWVisPoor
+            //
+            this.RadioWVisPoor.AutoSize = true;
+            this.RadioWVisPoor.Location = new System.Drawing.Point(184, 24);
+            this.RadioWVisPoor.Name = "RadioWVisPoor";
+            this.RadioWVisPoor.Size = new System.Drawing.Size(84, 24);
+            this.RadioWVisPoor.TabIndex = 2;
+            this.RadioWVisPoor.TabStop = true;
+            this.RadioWVisPoor.Text = "Poor";
+            this.RadioWVisPoor.UseVisualStyleBackColor = true;
+            //
+            // CheckWVisFog
+            //
+            this.CheckWVisFog.AutoSize = true;
+            this.CheckWVisFog.Location = new System.Drawing.Point(272, 24);
+            this.CheckWVisFog.Name = "CheckWVisFog";
+            this.CheckWVisFog.Size = new System.Drawing.Size(56, 24);
+            this.CheckWVisFog.TabIndex = 3;
+            this.CheckWVisFog.Text = "Fog";
+            this.CheckWVisFog.UseVisualStyleBackColor = true;
+            //
+            // ButtonWXSave
+            //
+            this.ButtonWXSave.Location = new System.Drawing.Point(464, 496);
+            this.ButtonWXSave.Name = "ButtonWXSave";
+            this.ButtonWXSave.Size = new System.Drawing.Size(112, 40);
+            this.ButtonWXSave.TabIndex = 7;
+            this.ButtonWXSave.Text = "&Save";
+            this.ButtonWXSave.UseVisualStyleBackColor = true;
+            this.ButtonWXSave.Click += new System.EventHandler(this.ButtonWXSave_Click);
+            //
+            // ButtonWXCancel
+            //
+            this.ButtonWXCancel.Location = new System.Drawing.Point(592, 496);
+            this.ButtonWXCancel.Name = "ButtonWXCancel";
+            this.ButtonWXCancel.Size = new System.Drawing.Size(112, 40);
+            this.ButtonWXCancel.TabIndex = 8;
+            this.ButtonWXCancel.Text = "&Close";
+            this.ButtonWXCancel.UseVisualStyleBackColor = true;
+            this.ButtonWXCancel.Click += new System.EventHandler(this.ButtonWXCancel_Click);
+            //
+            // TabIncident
+            //
+            this.TabIncident.Controls.Add(this.ButtonIncCancel);
+            this.TabIncident.Controls.Add(this.ButtonIncSave);
+            this.TabIncident.Controls.Add(this.TextIncOPP);
+            this.TabIncident.Controls.Add(this.CalendarInc);
+            this.TabIncident.Controls.Add(this.LabelIncNote);
+            this.TabIncident.Controls.Add(this.TextIncNote);
+            this.TabIncident.Location = new System.Drawing.Point(4, 44);
+            this.TabIncident.Name = "TabIncident";
+            this.TabIncident.Padding = new System.Windows.Forms.Padding(3);
+            this.TabIncident.Size = new System.Drawing.Size(1004, 662);
+            this.TabIncident.TabIndex = 6;
+            this.TabIncident.Text = "Incident";
+            this.TabIncident.UseVisualStyleBackColor = true;
+            //
+            // TextIncOPP
+            //
+            this.TextIncOPP.Location = new System.Drawing.Point(32, 24);
+            this.TextIncOPP.Name = "TextIncOPP";
+            this.TextIncOPP.Size = new System.Drawing.Size(240, 26);
+            this.TextIncOPP.TabIndex = 0;
+            this.TextIncOPP.MaxLength = 20;
+            this.TextIncOPP.Text = "OPP Number";
+            this.TextIncOPP.Click += new System.EventHandler(this.TextIncOPP_Click);
+            //
+            // LabelIncNote
+            //
+            this.LabelIncNote.AutoSize = true;
+            this.LabelIncNote.Location = new System.Drawing.Point(32, 68);
+            this.LabelIncNote.Name = "LabelIncNote";
+            this.LabelIncNote.Size = new System.Drawing.Size(42, 20);
+            this.LabelIncNote.TabIndex = 1;
+            this.LabelIncNote.Text = "Note";
+            //
+            // TextIncNote
+            //
+            this.TextIncNote.Location = new System.Drawing.Point(32, 92);
+            this.TextIncNote.MaxLength = 1024;
+            this.TextIncNote.Multiline = true;
+            this.TextIncNote.Name = "TextIncNote";
+            this.TextIncNote.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.TextIncNote.Size = new System.Drawing.Size(560, 160);
+            this.TextIncNote.TabIndex = 2;
+            //
+            // CalendarInc
+            //
+            this.CalendarInc.Location = new System.Drawing.Point(608, 24);
+            this.CalendarInc.MaxSelectionCount = 1;
+            this.CalendarInc.Name = "CalendarInc";
+            this.CalendarInc.TabIndex = 3;
+            //
+            // ButtonIncSave
+            //
+            this.ButtonIncSave.Location = new System.Drawing.Point(352, 272);
+            this.ButtonIncSave.Name = "ButtonIncSave";
+            this.ButtonIncSave.Size = new System.Drawing.Size(112, 40);
+            this.ButtonIncSave.TabIndex = 4;
+            this.ButtonIncSave.Text = "&Save";
+            this.ButtonIncSave.UseVisualStyleBackColor = true;
+            this.ButtonIncSave.Click += new System.EventHandler(this.ButtonIncSave_Click);
+            //
+            // ButtonIncCancel
+            //
+            this.ButtonIncCancel.Location = new System.Drawing.Point(480, 272);
+            this.ButtonIncCancel.Name = "ButtonIncCancel";
+            this.ButtonIncCancel.Size = new System.Drawing.Size(112, 40);
+            this.ButtonIncCancel.TabIndex = 5;
+            this.ButtonIncCancel.Text = "&Close";
+            this.ButtonIncCancel.UseVisualStyleBackColor = true;
+            this.ButtonIncCancel.Click += new System.EventHandler(this.ButtonIncCancel_Click);
+            //
+            // TabReports
+            //
+            this.TabReports.Controls.Add(this.LabelRTo);
+            this.TabReports.Controls.Add(this.LabelRFrom);
+            this.TabReports.Controls.Add(this.DateRTo);
+            this.TabReports.Controls.Add(this.DateRFrom);
+            this.TabReports.Controls.Add(this.GroupRDetail);
+            this.TabReports.Controls.Add(this.GroupRInspType);
+            this.TabReports.Controls.Add(this.GridReport);
+            this.TabReports.Location = new System.Drawing.Point(4, 44);
+            this.TabReports.Name = "TabReports";
+            this.TabReports.Padding = new System.Windows.Forms.Padding(3);
+            this.TabReports.Size = new System.Drawing.Size(1004, 662);
+            this.TabReports.TabIndex = 7;
+            this.TabReports.Text = "Reports";
+            this.TabReports.UseVisualStyleBackColor = true;
+            //
+            // LabelRFrom
+            //
+            this.LabelRFrom.AutoSize = true;
+            this.LabelRFrom.Location = new System.Drawing.Point(8, 25);
+            this.LabelRFrom.Name = "LabelRFrom";
+            this.LabelRFrom.Size = new System.Drawing.Size(50, 20);
+            this.LabelRFrom.TabIndex = 0;
+            this.LabelRFrom.Text = "From";
+            //
+            // DateRFrom
+            //
+            this.DateRFrom.CustomFormat = "yyyy-MM-dd";
+            this.DateRFrom.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.DateRFrom.Location = new System.Drawing.Point(67, 23);
+            this.DateRFrom.Name = "DateRFrom";
+            this.DateRFrom.Size = new System.Drawing.Size(120, 26);
+            this.DateRFrom.TabIndex = 1;
+            this.DateRFrom.ValueChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // LabelRTo
+            //
+            this.LabelRTo.AutoSize = true;
+            this.LabelRTo.Location = new System.Drawing.Point(8, 65);
+            this.LabelRTo.Name = "LabelRTo";
+            this.LabelRTo.Size = new System.Drawing.Size(28, 20);
+            this.LabelRTo.TabIndex = 2;
+            this.LabelRTo.Text = "To";
+            //
+            // DateRTo
+            //
+            this.DateRTo.CustomFormat = "yyyy-MM-dd";
+            this.DateRTo.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.DateRTo.Location = new System.Drawing.Point(67, 63);
+            this.DateRTo.Name = "DateRTo";
+            this.DateRTo.Size = new System.Drawing.Size(120, 26);
+            this.DateRTo.TabIndex = 3;
+            this.DateRTo.ValueChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // GroupRInspType
+            //
+            this.GroupRInspType.Controls.Add(this.RadioRInspI);
+            this.GroupRInspType.Controls.Add(this.RadioRInspW);
+            this.GroupRInspType.Location = new System.Drawing.Point(8, 100);
+            this.GroupRInspType.Name = "GroupRInspType";
+            this.GroupRInspType.Size = new System.Drawing.Size(184, 88);
+            this.GroupRInspType.TabIndex = 4;
+            this.GroupRInspType.TabStop = false;
+            this.GroupRInspType.Text = "Report";
+            //
+            // RadioRInspI
+            //
+            this.RadioRInspI.AutoSize = true;
+            this.RadioRInspI.Location = new System.Drawing.Point(8, 24);
+            this.RadioRInspI.Name = "RadioRInspI";
+            this.RadioRInspI.Size = new System.Drawing.Size(76, 24);
+            this.RadioRInspI.TabIndex = 0;
+            this.RadioRInspI.TabStop = true;
+            this.RadioRInspI.Text = "Issues";
+            this.RadioRInspI.UseVisualStyleBackColor = true;
+            this.RadioRInspI.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRInspW
+            //
+            this.RadioRInspW.AutoSize = true;
+            this.RadioRInspW.Location = new System.Drawing.Point(8, 52);
+            this.RadioRInspW.Name = "RadioRInspW";
+            this.RadioRInspW.Size = new System.Drawing.Size(92, 24);
+            this.RadioRInspW.TabIndex = 1;
+            this.RadioRInspW.TabStop = true;
+            this.RadioRInspW.Text = "Weather";
+            this.RadioRInspW.UseVisualStyleBackColor = true;
+            this.RadioRInspW.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            this.RadioRInspI.Checked = true;
+            //
+            // GroupRDetail
+            //
+            this.GroupRDetail.Controls.Add(this.RadioRDetGraf);
+            this.GroupRDetail.Controls.Add(this.RadioRDetSigns);
+            this.GroupRDetail.Controls.Add(this.RadioRDetDebris);
+            this.GroupRDetail.Controls.Add(this.RadioRDetElect);
+            this.GroupRDetail.Controls.Add(this.RadioRDetFences);
+            this.GroupRDetail.Controls.Add(this.RadioRDetVeg);
+            this.GroupRDetail.Controls.Add(this.RadioRDetBeaver);
+            this.GroupRDetail.Controls.Add(this.RadioRDetDrain);
+            this.GroupRDetail.Controls.Add(this.RadioRDetCrash);
+            this.GroupRDetail.Controls.Add(this.RadioRDetRoad);
+            this.GroupRDetail.Controls.Add(this.RadioRDetStruct);
+            this.GroupRDetail.Controls.Add(this.RadioRDetPave);
+            this.GroupRDetail.Controls.Add(this.RadioRDetGravel);
+            this.GroupRDetail.Controls.Add(this.RadioRDetHard);
+            this.GroupRDetail.Controls.Add(this.RadioRDetLane);
+            this.GroupRDetail.Location = new System.Drawing.Point(206, 0);
+            this.GroupRDetail.Name = "GroupRDetail";
+            this.GroupRDetail.Size = new System.Drawing.Size(760, 104);
+            this.GroupRDetail.TabIndex = 5;
+            this.GroupRDetail.TabStop = false;
+            this.GroupRDetail.Text = "Report on";
+            //
+            // RadioRDetLane
+            //
+            this.RadioRDetLane.AutoSize = true;
+            this.RadioRDetLane.Location = new System.Drawing.Point(8, 24);
+            this.RadioRDetLane.Name = "RadioRDetLane";
+            this.RadioRDetLane.Size = new System.Drawing.Size(130, 24);
+            this.RadioRDetLane.TabIndex = 0;
+            this.RadioRDetLane.Tag = "0";
+            this.RadioRDetLane.Text = "Lane Closures";
+            this.RadioRDetLane.UseVisualStyleBackColor = true;
+            this.RadioRDetLane.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetHard
+            //
+            this.RadioRDetHard.AutoSize = true;
+            this.RadioRDetHard.Location = new System.Drawing.Point(160, 24);
+            this.RadioRDetHard.Name = "RadioRDetHard";
+            this.RadioRDetHard.Size = new System.Drawing.Size(131, 24);
+            this.RadioRDetHard.TabIndex = 1;
+            this.RadioRDetHard.Tag = "1";
+            this.RadioRDetHard.Text = "Hard Surfaces";
+            this.RadioRDetHard.UseVisualStyleBackColor = true;
+            this.RadioRDetHard.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetGravel
+            //
+            this.RadioRDetGravel.AutoSize = true;
+            this.RadioRDetGravel.Location = new System.Drawing.Point(328, 24);
+            this.RadioRDetGravel.Name = "RadioRDetGravel";
+            this.RadioRDetGravel.Size = new System.Drawing.Size(142, 24);
+            this.RadioRDetGravel.TabIndex = 2;
+            this.RadioRDetGravel.Tag = "2";
+            this.RadioRDetGravel.Text = "Gravel Surfaces";
+            this.RadioRDetGravel.UseVisualStyleBackColor = true;
+            this.RadioRDetGravel.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetPave
+            //
+            this.RadioRDetPave.AutoSize = true;
+            this.RadioRDetPave.Location = new System.Drawing.Point(488, 24);
+            this.RadioRDetPave.Name = "RadioRDetPave";
+            this.RadioRDetPave.Size = new System.Drawing.Size(167, 24);
+            this.RadioRDetPave.TabIndex = 3;
+            this.RadioRDetPave.Tag = "3";
+            this.RadioRDetPave.Text = "Pavement Markings";
+            this.RadioRDetPave.UseVisualStyleBackColor = true;
+            this.RadioRDetPave.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetStruct
+            //
+            this.RadioRDetStruct.AutoSize = true;
+            this.RadioRDetStruct.Location = new System.Drawing.Point(656, 24);
+            this.RadioRDetStruct.Name = "RadioRDetStruct";
+            this.RadioRDetStruct.Size = new System.Drawing.Size(102, 24);
+            this.RadioRDetStruct.TabIndex = 4;
+            this.RadioRDetStruct.Tag = "4";
+            this.RadioRDetStruct.Text = "Structures";
+            this.RadioRDetStruct.UseVisualStyleBackColor = true;
+            this.RadioRDetStruct.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetRoad
+            //
+            this.RadioRDetRoad.AutoSize = true;
+            this.RadioRDetRoad.Location = new System.Drawing.Point(8, 48);
+            this.RadioRDetRoad.Name = "RadioRDetRoad";
+            this.RadioRDetRoad.Size = new System.Drawing.Size(96, 24);
+            this.RadioRDetRoad.TabIndex = 5;
+            this.RadioRDetRoad.Tag = "5";
+            this.RadioRDetRoad.Text = "Roadside";
+            this.RadioRDetRoad.UseVisualStyleBackColor = true;
+            this.RadioRDetRoad.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetCrash
+            //
+            this.RadioRDetCrash.AutoSize = true;
+            this.RadioRDetCrash.Location = new System.Drawing.Point(160, 48);
+            this.RadioRDetCrash.Name = "RadioRDetCrash";
+            this.RadioRDetCrash.Size = new System.Drawing.Size(169, 24);
+            this.RadioRDetCrash.TabIndex = 6;
+            this.RadioRDetCrash.Tag = "6";
+            this.RadioRDetCrash.Text = "Crash Attenuating...";
+            this.RadioRDetCrash.UseVisualStyleBackColor = true;
+            this.RadioRDetCrash.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetDrain
+            //
+            this.RadioRDetDrain.AutoSize = true;
+            this.RadioRDetDrain.Location = new System.Drawing.Point(328, 48);
+            this.RadioRDetDrain.Name = "RadioRDetDrain";
+            this.RadioRDetDrain.Size = new System.Drawing.Size(158, 24);
+            this.RadioRDetDrain.TabIndex = 7;
+            this.RadioRDetDrain.Tag = "7";
+            this.RadioRDetDrain.Text = "Drainage Systems";
+            this.RadioRDetDrain.UseVisualStyleBackColor = true;
+            this.RadioRDetDrain.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetBeaver
+            //
+            this.RadioRDetBeaver.AutoSize = true;
+            this.RadioRDetBeaver.Location = new System.Drawing.Point(488, 48);
+            this.RadioRDetBeaver.Name = "RadioRDetBeaver";
+            this.RadioRDetBeaver.Size = new System.Drawing.Size(124, 24);
+            this.RadioRDetBeaver.TabIndex = 8;
+            this.RadioRDetBeaver.Tag = "8";
+            this.RadioRDetBeaver.Text = "Beaver Dams";
+            this.RadioRDetBeaver.UseVisualStyleBackColor = true;
+            this.RadioRDetBeaver.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetVeg
+            //
+            this.RadioRDetVeg.AutoSize = true;
+            this.RadioRDetVeg.Location = new System.Drawing.Point(656, 48);
+            this.RadioRDetVeg.Name = "RadioRDetVeg";
+            this.RadioRDetVeg.Size = new System.Drawing.Size(106, 24);
+            this.RadioRDetVeg.TabIndex = 9;
+            this.RadioRDetVeg.Tag = "9";
+            this.RadioRDetVeg.Text = "Vegetation";
+            this.RadioRDetVeg.UseVisualStyleBackColor = true;
+            this.RadioRDetVeg.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetFences
+            //
+            this.RadioRDetFences.AutoSize = true;
+            this.RadioRDetFences.Location = new System.Drawing.Point(8, 72);
+            this.RadioRDetFences.Name = "RadioRDetFences";
+            this.RadioRDetFences.Size = new System.Drawing.Size(155, 24);
+            this.RadioRDetFences.TabIndex = 10;
+            this.RadioRDetFences.Tag = "10";
+            this.RadioRDetFences.Text = "Fences && Barriers";
+            this.RadioRDetFences.UseVisualStyleBackColor = true;
+            this.RadioRDetFences.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetElect
+            //
+            this.RadioRDetElect.AutoSize = true;
+            this.RadioRDetElect.Location = new System.Drawing.Point(160, 72);
+            this.RadioRDetElect.Name = "RadioRDetElect";
+            this.RadioRDetElect.Size = new System.Drawing.Size(132, 24);
+            this.RadioRDetElect.TabIndex = 11;
+            this.RadioRDetElect.Tag = "11";
+            this.RadioRDetElect.Text = "Electrical Plant";
+            this.RadioRDetElect.UseVisualStyleBackColor = true;
+            this.RadioRDetElect.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetDebris
+            //
+            this.RadioRDetDebris.AutoSize = true;
+            this.RadioRDetDebris.Location = new System.Drawing.Point(328, 72);
+            this.RadioRDetDebris.Name = "RadioRDetDebris";
+            this.RadioRDetDebris.Size = new System.Drawing.Size(74, 24);
+            this.RadioRDetDebris.TabIndex = 12;
+            this.RadioRDetDebris.Tag = "12";
+            this.RadioRDetDebris.Text = "Debris";
+            this.RadioRDetDebris.UseVisualStyleBackColor = true;
+            this.RadioRDetDebris.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetSigns
+            //
+            this.RadioRDetSigns.AutoSize = true;
+            this.RadioRDetSigns.Location = new System.Drawing.Point(488, 72);
+            this.RadioRDetSigns.Name = "RadioRDetSigns";
+            this.RadioRDetSigns.Size = new System.Drawing.Size(68, 24);
+            this.RadioRDetSigns.TabIndex = 13;
+            this.RadioRDetSigns.Tag = "13";
+            this.RadioRDetSigns.Text = "Signs";
+            this.RadioRDetSigns.UseVisualStyleBackColor = true;
+            this.RadioRDetSigns.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // RadioRDetGraf
+            //
+            this.RadioRDetGraf.AutoSize = true;
+            this.RadioRDetGraf.Location = new System.Drawing.Point(656, 72);
+            this.RadioRDetGraf.Name = "RadioRDetGraf";
+            this.RadioRDetGraf.Size = new System.Drawing.Size(76, 24);
+            this.RadioRDetGraf.TabIndex = 14;
+            this.RadioRDetGraf.Tag = "14";
+            this.RadioRDetGraf.Text = "Graffiti";
+            this.RadioRDetGraf.UseVisualStyleBackColor = true;
+            this.RadioRDetGraf.CheckedChanged += new System.EventHandler(this.DateRFrom_ValueChanged);
+            //
+            // GridReport
+            //
+            this.GridReport.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.GridReport.Location = new System.Drawing.Point(6, 196);
+            this.GridReport.MasterTemplate.AllowAddNewRow = false;
+            this.GridReport.MasterTemplate.AllowDeleteRow = false;
+            this.GridReport.MasterTemplate.AllowEditRow = false;
+            this.GridReport.MasterTemplate.AutoGenerateColumns = false;
+            this.GridReport.Name = "GridReport";
+            this.GridReport.ReadOnly = true;
+            this.GridReport.ShowGroupPanel = false;
+            this.GridReport.Size = new System.Drawing.Size(990, 460);
+            this.GridReport.TabIndex = 6;
+            this.GridReport.Text = "Reports";
+            //
+            // checkBox33
+            //
+            this.checkBox33.Appearance = System.Windows.Forms.Appearance.Button;
+            this.checkBox33.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.checkBox33.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.checkBox33.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.checkBox33.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.checkBox33.Location = new System.Drawing.Point(BUTTON_LEFT, 279);
+            this.checkBox33.Name = "checkBox33";
+            this.checkBox33.Size = new System.Drawing.Size(204, 42);
+            this.checkBox33.TabIndex = 5;
+            this.checkBox33.Text = "checkBox33";
+            this.checkBox33.UseVisualStyleBackColor = true;
+            //
+            // checkBox37
+            //
+            this.checkBox37.Appearance = System.Windows.Forms.Appearance.Button;
+            this.checkBox37.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.checkBox37.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.checkBox37.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.checkBox37.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.checkBox37.Location = new System.Drawing.Point(BUTTON_LEFT, 327);
+            this.checkBox37.Name = "checkBox37";
+            this.checkBox37.Size = new System.Drawing.Size(204, 42);
+            this.checkBox37.TabIndex = 6;
+            this.checkBox37.Text = "checkBox37";
+            this.checkBox37.UseVisualStyleBackColor = true;
+            //
+            // checkBox38
+            //
+            this.checkBox38.Appearance = System.Windows.Forms.Appearance.Button;
+            this.checkBox38.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.checkBox38.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.checkBox38.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.checkBox38.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.checkBox38.Location = new System.Drawing.Point(BUTTON_LEFT, 375);
+            this.checkBox38.Name = "checkBox38";
+            this.checkBox38.Size = new System.Drawing.Size(204, 42);
+            this.checkBox38.TabIndex = 7;
+            this.checkBox38.Text = "checkBox38";
+            this.checkBox38.UseVisualStyleBackColor = true;
+            //
+            // radioButton7
+            //
+            this.radioButton7.Appearance = System.Windows.Forms.Appearance.Button;
+            this.radioButton7.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.radioButton7.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.radioButton7.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.radioButton7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.radioButton7.Location = new System.Drawing.Point(16, 234);
+            this.radioButton7.Name = "radioButton7";
+            this.radioButton7.Size = new System.Drawing.Size(301, 40);
+            this.radioButton7.TabIndex = 4;
+            this.radioButton7.TabStop = true;
+            this.radioButton7.Text = "Inlets/Outlets";
+            this.radioButton7.UseVisualStyleBackColor = true;
+            //
+            // radioButton8
+            //
+            this.radioButton8.Appearance = System.Windows.Forms.Appearance.Button;
+            this.radioButton8.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.radioButton8.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.radioButton8.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.radioButton8.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.radioButton8.Location = new System.Drawing.Point(16, 186);
+            this.radioButton8.Name = "radioButton8";
+            this.radioButton8.Size = new System.Drawing.Size(301, 40);
+            this.radioButton8.TabIndex = 3;
+            this.radioButton8.TabStop = true;
+            this.radioButton8.Text = "Culverts";
+            this.radioButton8.UseVisualStyleBackColor = true;
+            //
+            // radioButton15
+            //
+            this.radioButton15.Appearance = System.Windows.Forms.Appearance.Button;
+            this.radioButton15.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.radioButton15.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.radioButton15.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.radioButton15.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.radioButton15.Location = new System.Drawing.Point(16, 138);
+            this.radioButton15.Name = "radioButton15";
+            this.radioButton15.Size = new System.Drawing.Size(301, 40);
+            this.radioButton15.TabIndex = 2;
+            this.radioButton15.TabStop = true;
+            this.radioButton15.Text = "Spillways";
+            this.radioButton15.UseVisualStyleBackColor = true;
+            //
+            // radioButton16
+            //
+            this.radioButton16.Appearance = System.Windows.Forms.Appearance.Button;
+            this.radioButton16.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.radioButton16.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.radioButton16.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.radioButton16.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.radioButton16.Location = new System.Drawing.Point(16, 90);
+            this.radioButton16.Name = "radioButton16";
+            this.radioButton16.Size = new System.Drawing.Size(301, 40);
+            this.radioButton16.TabIndex = 1;
+        }
 
         private void InitializeComponentPart7()
         {

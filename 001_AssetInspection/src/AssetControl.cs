@@ -2703,5 +2703,699 @@ namespace AssetInspection
             base.Dispose(disposing);
         }
 
+
+    #region GPS
+    /// <summary>
+    /// Clears the busy and new-reading flags and starts TimerNear, the only thing that starts it.
+    /// </summary>
+    private void StartGPS()
+    {
+      LastGPS.inUse = false;
+      LastGPS.newReading = false;
+      TimerNear.Enabled = true;
+    }
+
+    /// <summary>
+    /// frmMain forwards every fix here. A fix that arrives while LastGPS is busy is dropped. A valid
+    /// fix of a logged-on vehicle is also kept in its track (MessageIn).
+    /// </summary>
+    public void GPSLocation_LocationChanged(object sender, NorleRio.Location.LocationChangedEventArgs e)
+    {
+      NorleRio.Location.GpsPosition Position = e.Position;
+      if (!LastGPS.inUse)
+      {
+        LastGPS.inUse = true;
+        try
+        {
+          LastGPS.IsValid = Position.IsValid;
+          LastGPS.Latitude = Position.Latitude;
+          LastGPS.Longitude = Position.Longitude;
+          LastGPS.Heading = Position.Heading;
+          LastGPS.Speed = Position.Speed;
+          LastGPS.SatelliteCount = Position.SatelliteCount;
+          LastGPS.satTime = Position.Time;
+          LastGPS.compTime = DateTime.Now;
+          LastGPS.newReading = true;
+        }
+        finally
+        {
+          LastGPS.inUse = false;
+        }
+        if (Position.IsValid && vehicleId > 0 && cClient != "Clients")
+          RecordTrack(Position);
+      }
+    }
+
+    private LastPos lastTrack = null;
+    private double odometer = 0;
+
+    /// <summary>
+    /// Writes the fix to MessageIn once the vehicle has moved gpsDistToRecord metres, turned
+    /// gpsDegreeToRecord degrees while moving, or gpsTimeToRecord seconds have passed since the
+    /// last point. The odometer (km) carries on from the vehicle's last recorded point.
+    /// </summary>
+    private void RecordTrack(NorleRio.Location.GpsPosition pos)
+    {
+      double dist = 0;
+      if (lastTrack != null)
+      {
+        dist = Globe.distance(lastTrack.Latitude, lastTrack.Longitude, pos.Latitude, pos.Longitude);
+        if (double.IsNaN(dist)) dist = 0;
+        double turn = Math.Abs(pos.Heading - lastTrack.Heading) % 360;
+        if (turn > 180) turn = 360 - turn;
+        if (dist < gpsDistToRecord && (pos.Speed <= 4 || turn < gpsDegreeToRecord) &&
+            (pos.Time - lastTrack.satTime).TotalSeconds < gpsTimeToRecord)
+          return;
+      }
+
+      SqlStmt qry = Database.GetClientStmt(cClient);
+      try
+      {
+        qry.Add("hand", vehicleId);
+        if (lastTrack == null)
+          odometer = qry.DoSQL("SELECT MAX(odometer) AS odom FROM MessageIn WHERE hand_code = @hand") ? qry.dfetch("odom") : 0;
+        qry.Add("date", pos.Time);
+        qry.Add("lat", pos.Latitude);
+        qry.Add("lon", pos.Longitude);
+        qry.Add("odom", odometer + dist / 1000);
+        if (qry.DoSQL("INSERT INTO MessageIn (hand_code, rdate, latitude, longitude, odometer) VALUES (@hand, @date, @lat, @lon, @odom)"))
+        {
+          odometer += dist / 1000;
+          lastTrack = new LastPos();
+          lastTrack.Latitude = pos.Latitude;
+          lastTrack.Longitude = pos.Longitude;
+          lastTrack.Heading = pos.Heading;
+          lastTrack.satTime = pos.Time;
+        }
+      }
+      finally
+      {
+        qry.Close();
+        qry = null;
+      }
+    }
+
+    /// <summary>
+    /// Whether there is a usable fix; with warn, a missing fix is told in a modeless message that
+    /// closes when a fix arrives.
+    /// </summary>
+    private bool CheckGPS(bool warn)
+    {
+      if (!LastGPS.IsValid && warn && (GPSErrMsgBox == null || GPSErrMsgBox.IsDisposed))
+        GPSErrMsgBox = myMessageBox.Show("No GPS position available.", false);
+      return LastGPS.IsValid;
+    }
+
+    private void UpdateGPSStatus(bool valid)
+    {
+      LabelGPS.Text = valid ? "GPS" : "No GPS";
+      PanelGPS.BackColor = valid ? Color.LimeGreen : Color.Red;
+      if (valid && GPSErrMsgBox != null)
+      {
+        if (!GPSErrMsgBox.IsDisposed) GPSErrMsgBox.Close();
+        GPSErrMsgBox = null;
+      }
+    }
+
+    /// <summary>
+    /// No fix within the timer's interval counts as no GPS; it is told once until the control is
+    /// entered again.
+    /// </summary>
+    private void timerNoGPS_Tick(object sender, EventArgs e)
+    {
+      if (LastGPS.compTime.AddMilliseconds(timerNoGPS.Interval) < DateTime.Now)
+        LastGPS.IsValid = false;
+      if (!LastGPS.IsValid && !GPSAlert)
+      {
+        GPSAlert = true;
+        CheckGPS(true);
+      }
+      UpdateGPSStatus(LastGPS.IsValid);
+    }
+    #endregion
+
+    #region Patrol list and reports
+    /// <summary>
+    /// The issues between DatePFrom and DatePTo, nearest first while there is a fix. Cells: 0 date,
+    /// 1 status, 2 category, 3 vehicle, 4 route, 5 distance (km), 6 issue id, 7 comments.
+    /// </summary>
+    private void UpdateGridPatrol()
+    {
+      if (cClient != "Clients")
+        FillIssues(GridPatrol, DatePFrom.Value, DatePTo.Value, GroupPatrolChkList);
+    }
+
+    private void UpdateGridReport()
+    {
+      if (cClient == "Clients") return;
+      if (!RadioRInspW.Checked)
+        FillIssues(GridReport, DateRFrom.Value, DateRTo.Value, GroupRDetail);
+      else
+        FillWeather(GridReport, DateRFrom.Value, DateRTo.Value);
+    }
+
+    /// <summary>
+    /// Only the categories whose filter box (Tag = category) is checked are listed; none checked
+    /// lists all.
+    /// </summary>
+    private void FillIssues(RadGridView grid, DateTime from, DateTime to, Control filters)
+    {
+      SetColumns(grid, "Date", "Status", "Category", "Vehicle", "Route", "Distance (km)", "Issue", "Comments");
+      List<int> cats = new List<int>();
+      foreach (Control c in filters.Controls)
+        if (c is CheckBox && ((CheckBox)c).Checked) cats.Add(myConvert.StrToIntDef(c.Tag.ToString(), -1));
+
+      bool gps = LastGPS.IsValid;
+      List<KeyValuePair<double, object[]>> rows = new List<KeyValuePair<double, object[]>>();
+      SqlStmt qry = Database.GetClientStmt(cClient);
+      try
+      {
+        qry.Add("from", from.Date);
+        qry.Add("to", to.Date.AddDays(1));
+        bool more = qry.DoSQL("SELECT issue_id, on_date, status, category, vehicle, route, latitude, longitude, comments FROM incidents WHERE on_date >= @from AND on_date < @to ORDER BY on_date DESC");
+        while (more)
+        {
+          int cat = qry.ifetch("category");
+          if (cats.Count == 0 || cats.Contains(cat))
+          {
+            double dist = gps ? Globe.distance(LastGPS.Latitude, LastGPS.Longitude, qry.dfetch("latitude"), qry.dfetch("longitude")) / 1000 : 0;
+            rows.Add(new KeyValuePair<double, object[]>(dist, new object[] {
+              qry.dtfetch("on_date").ToString("yyyy-MM-dd HH:mm"), StatusName(qry.ifetch("status")),
+              Enum.IsDefined(typeof(Category), cat) ? ((Category)cat).ToString().Replace('_', ' ') : cat.ToString(),
+              qry.fetch("vehicle"), qry.ifetch("route").ToString(), gps ? dist.ToString("0.0") : "",
+              qry.ifetch("issue_id").ToString(), qry.fetch("comments") }));
+          }
+          more = qry.dbSkip();
+        }
+      }
+      finally
+      {
+        qry.Close();
+        qry = null;
+      }
+
+      if (gps) rows.Sort((a, b) => a.Key.CompareTo(b.Key));
+      grid.Rows.Clear();
+      foreach (KeyValuePair<double, object[]> r in rows) grid.Rows.Add(r.Value);
+    }
+
+    /// <summary>
+    /// Weather entries with their codes read back as the captions of the controls they came from.
+    /// </summary>
+    private void FillWeather(RadGridView grid, DateTime from, DateTime to)
+    {
+      SetColumns(grid, "Date", "Vehicle", "Air Temp", "Road Temp", "Sky", "Precipitation", "Wind", "Visibility");
+      grid.Rows.Clear();
+      SqlStmt qry = Database.GetClientStmt(cClient);
+      try
+      {
+        qry.Add("from", from.Date);
+        qry.Add("to", to.Date.AddDays(1));
+        bool more = qry.DoSQL("SELECT * FROM weather WHERE on_date >= @from AND on_date < @to ORDER BY on_date");
+        while (more)
+        {
+          if (qry.fetch("format") == "A")
+            grid.Rows.Add(qry.dtfetch("on_date").ToString("yyyy-MM-dd HH:mm"), qry.fetch("vehicle"), qry.fetch("air_temp"), "", "",
+              Caption(qry.ifetch("precipitation"), true, CheckWPrAN, CheckWPrA, CheckWPrAR, CheckWPrFR, CheckWPrAS, CheckWPrAW, CheckWPrAD),
+              qry.fetch("wind_speed"), Caption(qry.ifetch("visibility"), false, RadioWViG, RadioWViF, RadioWViP, RadioWViX));
+          else
+            grid.Rows.Add(qry.dtfetch("on_date").ToString("yyyy-MM-dd HH:mm"), qry.fetch("vehicle"), qry.fetch("air_temp"), qry.fetch("road_temp"),
+              Caption(qry.ifetch("sky"), false, RadioWSkyClear, RadioWSkyCloudy, RadioWSkyOvercast),
+              Caption(qry.ifetch("precipitation"), false, RadioWPerNone, RadioWPerRain, RadioWPerDrySnow, RadioWPerWetSnow, RadioWPerSleet, RadioWPerScatFlurries, RadioWPerFreezRain),
+              (Caption(qry.ifetch("wind"), false, RadioWWNone, RadioWWLight, RadioWWModerate, RadioWWStrong) + " " +
+               Caption(qry.ifetch("wind_dir"), false, RadioWWDNorth, RadioWWDNorthEast, RadioWWDEast, RadioWWDSouthEast, RadioWWDSouth, RadioWWDSouthWest, RadioWWDWest, RadioWWDNorthWest)).Trim(),
+              Caption(qry.ifetch("visibility"), false, RadioWVisGood, RadioWVisFair, RadioWVisPoor));
+          more = qry.dbSkip();
+        }
+      }
+      finally
+      {
+        qry.Close();
+        qry = null;
+      }
+    }
+
+    /// <summary>
+    /// The caption of the control at index value, or with flags those of every bit set.
+    /// </summary>
+    private static string Caption(int value, bool flags, params Control[] set)
+    {
+      string s = "";
+      for (int i = 0; i < set.Length; i++)
+        if (flags ? ((value >> i) & 1) == 1 : i == value) s += (s.Length > 0 ? " " : "") + set[i].Text;
+      return s;
+    }
+
+    private static void SetColumns(RadGridView grid, params string[] headers)
+    {
+      if (grid.Columns.Count == headers.Length && grid.Columns[0].HeaderText == headers[0] && grid.Columns[1].HeaderText == headers[1])
+        return;
+      grid.Columns.Clear();
+      foreach (string h in headers)
+      {
+        GridViewTextBoxColumn c = new GridViewTextBoxColumn();
+        c.Name = h;
+        c.HeaderText = h;
+        grid.Columns.Add(c);
+      }
+    }
+
+    private string StatusName(int id)
+    {
+      foreach (Status s in statusList)
+        if (s.id == id) return s.name;
+      return string.Empty;
+    }
+
+    /// <summary>
+    /// The id of a status_code description; -1 when there is none.
+    /// </summary>
+    private int GetStatusCode(string name)
+    {
+      foreach (Status s in statusList)
+        if (string.Equals(s.name, name, StringComparison.OrdinalIgnoreCase)) return s.id;
+      return -1;
+    }
+    #endregion
+
+    #region Issues
+    /// <summary>
+    /// The next id for table, kept in the client table control (tablename, uniqueid).
+    /// </summary>
+    private int GetNextCode(string table)
+    {
+      int next = 1;
+      SqlStmt qry = Database.GetClientStmt(cClient);
+      try
+      {
+        qry.Add("table", table);
+        bool found = qry.DoSQL("SELECT uniqueid FROM control WHERE tablename = @table");
+        if (found) next = qry.ifetch("uniqueid") + 1;
+        qry.Add("next", next);
+        qry.DoSQL(found ? "UPDATE control SET uniqueid = @next WHERE tablename = @table"
+                        : "INSERT INTO control (tablename, uniqueid) VALUES (@table, @next)");
+      }
+      finally
+      {
+        qry.Close();
+        qry = null;
+      }
+      return next;
+    }
+
+    /// <summary>
+    /// Writes the issue as an incidents row at the snapshot taken when its page opened, placed as
+    /// its measurement options say, then its photos and span points. Nothing is written without a
+    /// valid position.
+    /// </summary>
+    private bool SaveIssue(Issue I)
+    {
+      if (!PrevGPS.IsValid)
+        UpdateGPSSnapshot();
+      if (!PrevGPS.IsValid)
+        return false;
+
+      bool isOk = false;
+      SqlStmt qry = Database.GetClientStmt(cClient);
+      try
+      {
+        SqlHelper hlp = new SqlHelper();
+        int auto = GetNextCode("incidents");
+        DateTime dtm = PrevGPS.satTime;
+        object[] values = { driverId, routeId, vehicleId, vehicleName, auto, dtm, I.Category, I.Type, I.Condition,
+                            I.Action, I.Location, I.Defect, I.Element, I.Data, I.Comments };
+        string[] cols = { "driver", "route", "hand_code", "vehicle", "issue_id", "on_date", "category", "type", "condition",
+                          "action", "location", "defect", "element", "data", "comments" };
+        for (int i = 0; i < cols.Length; i++)
+        {
+          hlp.Add(cols[i], "@" + cols[i], false);
+          qry.Add(cols[i], values[i]);
+        }
+
+        MoreIssueData idata = I.More ?? new MoreIssueData();
+        Location[] pnts;
+        PrepareLocationSave(dtm, PrevGPS.Latitude, PrevGPS.Longitude, ref hlp, ref idata, out pnts);
+        isOk = qry.DoSQL(hlp.BuildCmd("incidents", true));
+        if (isOk)
+        {
+          List<Bitmap> imgs = new List<Bitmap>(I.Images ?? new List<Bitmap>());
+          CombineImages(ref imgs, idata.Images);
+          SaveImages(auto, dtm, imgs);
+          SaveSpanPoints(auto, dtm, idata.Position == MoreIssueData.LocationMode.lmSpanRecord, pnts);
+        }
+        Updated = true;
+      }
+      finally
+      {
+        qry.Close();
+        qry = null;
+      }
+      return isOk;
+    }
+
+    /// <summary>
+    /// TabsSub page of each Category.
+    /// </summary>
+    private static readonly int[] subPage = { 0, 1, 2, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 3 };
+
+    /// <summary>
+    /// Clears the choices, notes, photos and measurement options of a category's page.
+    /// </summary>
+    private void ClearSubSection(Category cat)
+    {
+      ClearControls(TabsSub.TabPages[subPage[(int)cat]]);
+    }
+
+    private static void ClearControls(Control parent)
+    {
+      foreach (Control c in parent.Controls)
+      {
+        if (c is RadioButton) ((RadioButton)c).Checked = false;
+        else if (c is CheckBox) ((CheckBox)c).Checked = false;
+        else if (c is TextBox) c.Text = string.Empty;
+        else if (c is Button) c.Tag = null;
+        ClearControls(c);
+      }
+    }
+
+    private void ButtonACancel_Click(object sender, EventArgs e)
+    {
+      TabsSub.Visible = false;
+      PanelBottom.Visible = true;
+    }
+
+    private void ButtonADebrisBack_Click(object sender, EventArgs e)
+    {
+      int loc;
+      if (RadioADebLPavement.Checked) loc = 0;
+      else if (RadioADebLShoulder.Checked) loc = 1;
+      else if (RadioADebLRightOfWAy.Checked) loc = 2;
+      else loc = -1;
+
+      Set D = new Set(2);
+      D[0] = CheckADebAReported.Checked;
+      D[1] = CheckADebARemoved.Checked;
+      int act = D.Data;
+
+      if ((loc >= 0) || (act > 0) || (TextADebNote.Text.Length > 0))
+      {
+        Issue I = new Issue(true);
+        I.Category = (int)Category.Debris_Condition;
+        I.Location = loc;
+        I.Action = act;
+        I.Comments = TextADebNote.Text;
+        I.Images = GetImages(ButtonADebImage);
+        I.More = GetMoreIssueData(ButtonADebMore);
+
+        if (SaveIssue(I)) ClearSubSection((Category)I.Category);
+        else myMessageBox.Show("Unable to Update Incident.", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+      }
+
+      TabsSub.Visible = false;
+      PanelBottom.Visible = true;
+    }
+
+    private void ButtonASignsBack_Click(object sender, EventArgs e)
+    {
+      int type, loc;
+      if (RadioASignTLegal.Checked) type = 0;
+      else if (RadioASignTInformation.Checked) type = 1;
+      else if (RadioASignTWarning.Checked) type = 2;
+      else if (RadioASignTIllegal.Checked) type = 3;
+      else type = -1;
+
+      if (RadioASignLShoulder.Checked) loc = 0;
+      else if (RadioASignLFenceLine.Checked) loc = 1;
+      else if (RadioASignLOutsideFenLine.Checked) loc = 2;
+      else loc = -1;
+
+      if ((type >= 0) || (loc >= 0) || (TextASignsNote.Text.Length > 0))
+      {
+        Issue I = new Issue(true);
+        I.Category = (int)Category.Signs_Defects;
+        I.Type = type;
+        I.Location = loc;
+        I.Comments = TextASignsNote.Text;
+        I.Images = GetImages(ButtonASignsImage);
+        I.More = GetMoreIssueData(ButtonASignsMore);
+
+        if (SaveIssue(I)) ClearSubSection((Category)I.Category);
+        else myMessageBox.Show("Unable to Update Incident.", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+      }
+
+      TabsSub.Visible = false;
+      PanelBottom.Visible = true;
+    }
+
+    private void ButtonAGraffitiBack_Click(object sender, EventArgs e)
+    {
+      int loc;
+      if (RadioAGrafLBridges.Checked) loc = 0;
+      else if (RadioAGrafLRetainingWalls.Checked) loc = 1;
+      else if (RadioAGrafLBuildings.Checked) loc = 2;
+      else loc = -1;
+
+      Set D = new Set(1);
+      D[0] = CheckAGrafAReported.Checked;
+      int act = D.Data;
+
+      if ((loc >= 0) || (act > 0) || (TextAGrafNote.Text.Length > 0))
+      {
+        Issue I = new Issue(true);
+        I.Category = (int)Category.Graffiti_Condition;
+        I.Location = loc;
+        I.Action = act;
+        I.Comments = TextAGrafNote.Text;
+        I.Images = GetImages(ButtonAGrafImage);
+        I.More = GetMoreIssueData(ButtonAGrafMore);
+
+        if (SaveIssue(I)) ClearSubSection((Category)I.Category);
+        else myMessageBox.Show("Unable to Update Incident.", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+      }
+
+      TabsSub.Visible = false;
+      PanelBottom.Visible = true;
+    }
+    #endregion
+
+    #region Weather and incident tabs
+    private static int Picked(params RadioButton[] set)
+    {
+      for (int i = 0; i < set.Length; i++)
+        if (set[i].Checked) return i;
+      return -1;
+    }
+
+    private static int Flags(params CheckBox[] set)
+    {
+      Set D = new Set(set.Length);
+      for (int i = 0; i < set.Length; i++) D[i] = set[i].Checked;
+      return D.Data;
+    }
+
+    /// <summary>
+    /// A temperature typed as a whole number, else NULL.
+    /// </summary>
+    private static object Temperature(string text)
+    {
+      int t;
+      return int.TryParse(text.Trim(), out t) ? (object)t : null;
+    }
+
+    /// <summary>
+    /// Writes one weather row from the AMC tab (format A) or the standard tab (format S), dated
+    /// and placed by the current fix when there is one.
+    /// </summary>
+    private bool SaveWeather(bool amc)
+    {
+      UpdateGPSSnapshot();
+      SqlStmt qry = Database.GetClientStmt(cClient);
+      try
+      {
+        qry.Add("driver", driverId);
+        qry.Add("route", routeId);
+        qry.Add("hand", vehicleId);
+        qry.Add("vehicle", vehicleName);
+        qry.Add("date", PrevGPS.IsValid ? PrevGPS.satTime : DateTime.UtcNow);
+        qry.Add("lat", PrevGPS.Latitude);
+        qry.Add("lon", PrevGPS.Longitude);
+        qry.Add("format", amc ? "A" : "S");
+        qry.Add("sky", amc ? -1 : Picked(RadioWSkyClear, RadioWSkyCloudy, RadioWSkyOvercast));
+        qry.Add("prec", amc ? Flags(CheckWPrAN, CheckWPrA, CheckWPrAR, CheckWPrFR, CheckWPrAS, CheckWPrAW, CheckWPrAD)
+                            : Picked(RadioWPerNone, RadioWPerRain, RadioWPerDrySnow, RadioWPerWetSnow, RadioWPerSleet, RadioWPerScatFlurries, RadioWPerFreezRain));
+        qry.Add("wind", amc ? -1 : Picked(RadioWWNone, RadioWWLight, RadioWWModerate, RadioWWStrong));
+        qry.Add("dir", amc ? -1 : Picked(RadioWWDNorth, RadioWWDNorthEast, RadioWWDEast, RadioWWDSouthEast, RadioWWDSouth, RadioWWDSouthWest, RadioWWDWest, RadioWWDNorthWest));
+        qry.Add("speed", amc ? TextWWind.Text : "");
+        qry.Add("vis", amc ? Picked(RadioWViG, RadioWViF, RadioWViP, RadioWViX) : Picked(RadioWVisGood, RadioWVisFair, RadioWVisPoor));
+        qry.Add("fog", amc ? Picked(RadioWFoL, RadioWFoM, RadioWFoH) : (CheckWVisFog.Checked ? 1 : 0));
+        qry.Add("drift", amc ? Picked(RadioWDrL, RadioWDrM, RadioWDrH) : -1);
+        qry.Add("oper", amc ? Flags(CheckWOpPAT, CheckWOpOP, CheckWOpOSA, CheckWOpOSG, CheckWOpCU, CheckWOpDLA) : 0);
+        qry.Add("road", amc ? Flags(CheckWRoDry, CheckWRoWet, CheckWRoRPSC, CheckWRoRSC, CheckWRoRI, CheckWRoRSP, CheckWRoRSL) : 0);
+        qry.Add("air", Temperature(amc ? TextWTemp.Text : ebxAirTemp.Text));
+        qry.Add("roadt", amc ? null : Temperature(ebxRoadTemp.Text));
+        return qry.DoSQL("INSERT INTO weather (driver, route, hand_code, vehicle, on_date, latitude, longitude, format, sky, precipitation, wind, wind_dir, wind_speed, visibility, fog, drifting, operations, road, air_temp, road_temp) " +
+                         "VALUES (@driver, @route, @hand, @vehicle, @date, @lat, @lon, @format, @sky, @prec, @wind, @dir, @speed, @vis, @fog, @drift, @oper, @road, @air, @roadt)");
+      }
+      finally
+      {
+        qry.Close();
+        qry = null;
+      }
+    }
+
+    /// <summary>
+    /// Leaves a weather tab for the patrol list; the buttons lose their logon captions.
+    /// </summary>
+    private void CloseWeather(Button save, Button cancel)
+    {
+      save.Text = "&Save";
+      cancel.Text = "&Close";
+      TabsMain.SelectedTab = TabPatrol;
+    }
+
+    private void ButtonWSave_Click(object sender, EventArgs e)
+    {
+      if (SaveWeather(true)) CloseWeather(ButtonWSave, ButtonWCancel);
+      else myMessageBox.Show("Unable to Save Weather.", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+    }
+
+    private void ButtonWCancel_Click(object sender, EventArgs e)
+    {
+      CloseWeather(ButtonWSave, ButtonWCancel);
+    }
+
+    private void ButtonWXSave_Click(object sender, EventArgs e)
+    {
+      if (SaveWeather(false)) CloseWeather(ButtonWXSave, ButtonWXCancel);
+      else myMessageBox.Show("Unable to Save Weather.", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+    }
+
+    private void ButtonWXCancel_Click(object sender, EventArgs e)
+    {
+      CloseWeather(ButtonWXSave, ButtonWXCancel);
+    }
+
+    private void RadioWSky_CheckedChanged(object sender, EventArgs e)
+    {
+      int i = Picked(RadioWSkyClear, RadioWSkyCloudy, RadioWSkyOvercast);
+      PictureWSky.Image = (i >= 0 && i < ImagesWSky.Images.Count) ? ImagesWSky.Images[i] : null;
+    }
+
+    /// <summary>
+    /// Saves the OPP incident at the snapshot taken when the tab was selected.
+    /// </summary>
+    private void ButtonIncSave_Click(object sender, EventArgs e)
+    {
+      if (!PrevGPS.IsValid)
+        UpdateGPSSnapshot();
+      bool isOk = false;
+      if (PrevGPS.IsValid)
+      {
+        SqlStmt qry = Database.GetClientStmt(cClient);
+        try
+        {
+          qry.Add("opp", TextIncOPP.Text == "OPP Number" ? "" : TextIncOPP.Text);
+          qry.Add("date", PrevGPS.satTime);
+          qry.Add("driver", driverId);
+          qry.Add("route", routeId);
+          qry.Add("hand", vehicleId);
+          qry.Add("vehicle", vehicleName);
+          qry.Add("lat", PrevGPS.Latitude);
+          qry.Add("lon", PrevGPS.Longitude);
+          qry.Add("note", TextIncNote.Text);
+          isOk = qry.DoSQL("INSERT INTO opp_incidents (opp_number, on_date, driver, route, hand_code, vehicle, latitude, longitude, comments) " +
+                           "VALUES (@opp, @date, @driver, @route, @hand, @vehicle, @lat, @lon, @note)");
+        }
+        finally
+        {
+          qry.Close();
+          qry = null;
+        }
+      }
+      if (isOk) ButtonIncCancel_Click(sender, e);
+      else myMessageBox.Show("Unable to Save Incident.", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+    }
+
+    private void ButtonIncCancel_Click(object sender, EventArgs e)
+    {
+      TextIncOPP.Text = "OPP Number";
+      TextIncNote.Text = string.Empty;
+      TabsMain.SelectedTab = TabPatrol;
+    }
+    #endregion
+
+    #region Forms, inspection launcher and layout (tabs that Load takes out of TabsMain)
+    /// <summary>
+    /// Fills the forms tab once with a button per issue page, on the BUTTON_* grid of three columns.
+    /// </summary>
+    private void SetupAutoForms()
+    {
+      if (TabsMain.TabPages.IndexOf(tabForms) < 0 || rspButtons.PanelContainer.Controls.Count > 0)
+        return;
+      for (int i = 0; i < TabsSub.TabPages.Count; i++)
+      {
+        RadButton b = myControls.newButton(BUTTON_LEFT + (i % 3) * (BUTTON_WIDTH + BUTTON_COL_GAP),
+          BUTTON_TOP + (i / 3) * (BUTTON_HEIGHT + BUTTON_ROW_GAP), BUTTON_WIDTH, BUTTON_HEIGHT, TabsSub.TabPages[i].Text, CurrentTheme, i);
+        b.Tag = i;
+        b.Click += delegate { lblForm.Text = b.Text; lblForm.Tag = b.Tag; rspButtons.Visible = false; rspForms.Visible = true; };
+        rspButtons.PanelContainer.Controls.Add(b);
+      }
+    }
+
+    /// <summary>
+    /// Opens the issue page of the chosen form.
+    /// </summary>
+    private void btnSave_Click(object sender, EventArgs e)
+    {
+      btnCancel_Click(sender, e);
+      TabsMain.SelectedTab = TabAdd;
+      TabsSub.SelectedIndex = (int)lblForm.Tag;
+      TabsSub.Visible = true;
+      PanelBottom.Visible = false;
+      UpdateGPSSnapshot();
+    }
+
+    private void btnCancel_Click(object sender, EventArgs e)
+    {
+      rspForms.Visible = false;
+      rspButtons.Visible = true;
+    }
+
+    private void tabForms_Resize(object sender, EventArgs e)
+    {
+      rspButtons.Size = rspForms.Size = tabForms.ClientSize;
+    }
+
+    /// <summary>
+    /// Sign opens the Signs page, Bridge the Structures page with Bridge chosen.
+    /// </summary>
+    private void ButtonInsSign_Click(object sender, EventArgs e)
+    {
+      TabsMain.SelectedTab = TabAdd;
+      if (sender == ButtonInsBridge)
+      {
+        ButtonStruct_Click(sender, e);
+        RadioAStTBridge.Checked = true;
+      }
+      else
+        ButtonSigns_Click(sender, e);
+    }
+
+    /// <summary>
+    /// The lists fill their tabs below their filters.
+    /// </summary>
+    private void AssetControl_Resize(object sender, EventArgs e)
+    {
+      GridPatrol.Size = new Size(Math.Max(0, TabPatrol.ClientSize.Width - 2 * GridPatrol.Left), Math.Max(0, TabPatrol.ClientSize.Height - GridPatrol.Top - GridPatrol.Left));
+      GridReport.Size = new Size(Math.Max(0, TabReports.ClientSize.Width - 2 * GridReport.Left), Math.Max(0, TabReports.ClientSize.Height - GridReport.Top - GridReport.Left));
+    }
+
+    /// <summary>
+    /// The control draws nothing beyond its children.
+    /// </summary>
+    private void AssetControl_Paint(object sender, PaintEventArgs e)
+    {
+    }
+    #endregion
   }
 }
