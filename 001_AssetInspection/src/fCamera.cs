@@ -6,7 +6,6 @@ using System.Drawing;
 using DirectShowLib;
 using NorleRio;
 using NorleRio.Library;
-using Move;
 
 namespace AssetInspection
 {
@@ -88,7 +87,7 @@ namespace AssetInspection
       // vertical flip only.
       b.RotateFlip(RotateFlipType.Rotate180FlipX);
       PicBoxSnapShot.Image = (Image)b;
-      Move.Location l;
+      Location l;
       Source.GetCurrentGPS(out l);
       // The GPS position is stored on the image Tag so it travels with the bitmap into Pictures.
       PicBoxSnapShot.Image.Tag = l;
@@ -128,7 +127,7 @@ namespace AssetInspection
         PictureWait(true);
         Bitmap b = new Bitmap(fName);
         PicBoxSnapShot.Image = (Image)b;
-        Move.Location l;
+        Location l;
         Source.GetCurrentGPS(out l);
         PicBoxSnapShot.Image.Tag = l;
         PictureWait(false);

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorleRio;
+using Library = NorleRio.Library;
 
 namespace AssetInspection
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using NorleRio.Library;
-using SpecificContol;
 
 namespace AssetInspection
 {
@@ -47,16 +46,26 @@ namespace AssetInspection
 		private CulvertData Data = null; // Main Data
 		private bool First; // FIrst Record Flag
 		private string Error = ""; // Last Error Message
+		private int OpenCode = 0; // Saved Inspection to Reopen
+		private DateTime OpenDate = DateTime.MinValue;
 		
 		//
 		// Creation
 		//
-		public fSpecificCulvert(AssetControl parent, Category mode)
+		public fSpecificCulvert(AssetControl parent, SpecificContol.Category mode)
 		{
 			InitializeComponent();
 			Source = parent;
 			Client = Source.cClient;
 			Mode = mode;
+		}
+		//
+		// Reopen a Saved Inspection (a date of DateTime.MinValue starts a new one)
+		//
+		public fSpecificCulvert(AssetControl parent, SpecificContol.Category mode, int code, DateTime date) : this(parent, mode)
+		{
+			OpenCode = code;
+			OpenDate = date;
 		}
 		//
 		// Load 
@@ -65,10 +74,10 @@ namespace AssetInspection
 		{
 			switch (Mode)
 			{
-				case Category.CulvertSteel:
+				case SpecificContol.Category.CulvertSteel:
 					Text = "Steel Culvert Inspection";
 					break;
-				case Category.CulvertConcrete:
+				case SpecificContol.Category.CulvertConcrete:
 					Text = "Concrete Culvert Inspection";
 					break;
 			}
@@ -77,6 +86,8 @@ namespace AssetInspection
 			TextDate.Text = DateTime.Now.ToString("MMM-dd-yyyy"); // Current Date
 			Data = new CulvertData();
 			First = true;
+			if (OpenDate != DateTime.MinValue && LoadData(OpenCode, OpenDate))
+				PopS();
 			WindowState = FormWindowState.Maximized;
 		}
 		//

@@ -211,6 +211,8 @@ namespace AssetInspection
         private bool Updating;
 
         private string Error = "";
+        private int OpenCode = 0;
+        private DateTime OpenDate = DateTime.MinValue;
         #endregion
 
         #region startup
@@ -219,6 +221,15 @@ namespace AssetInspection
             InitializeComponent();
             this.Source = parent;
             this.Client = this.Source.cClient;
+        }
+
+        /// <summary>
+        /// Reopens the saved inspection of this code and date; DateTime.MinValue starts a new one.
+        /// </summary>
+        public fSpecificYard(AssetControl parent, int code, DateTime date) : this(parent)
+        {
+            this.OpenCode = code;
+            this.OpenDate = date;
         }
 
         private void fSpecificYard_Load(object sender, EventArgs e)
@@ -234,6 +245,7 @@ namespace AssetInspection
             this.Data = new YardData();
             this.First = true;
             this.Updating = false;
+            if (this.OpenDate != DateTime.MinValue && this.LoadData(this.OpenCode, this.OpenDate)) this.PopS();
 
 
             this.WindowState = FormWindowState.Maximized;

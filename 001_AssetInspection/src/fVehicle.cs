@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using NorleRio;
 using NorleRio.Library;
 using NorleRio.Location;
-using Move;
 
 namespace AssetInspection
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using NorleRio;
 using NorleRio.Library;
 
-using Move;
 
 namespace AssetInspection
 {

@@ -14,7 +14,8 @@ namespace NorleRio.Library
             Requester = 2,
             Checker = 3,
             Patroller = 4,
-            Operator = 5
+            Operator = 5,
+            etDriver = 6
         }
 
         /// <summary>
