@@ -869,7 +869,11 @@ namespace AssetInspection
             else
             {
                 if (this.modeWeatherAMC)
+                {
                     RadioAMC.Checked = true;
+                    // Load placed the standard weather tab before the setting was read.
+                    TabsMain_SelectedIndexChanged(null, null);
+                }
 
                 int defaultDriver = myConvert.StrToIntDef(Registration.GetConfigValue("DefaultDriver", "BelviTor.exe"), 0);
                 int defaultRoute = myConvert.StrToIntDef(Registration.GetConfigValue("DefaultRoute", "BelviTor.exe"), 0);

@@ -115,7 +115,6 @@ namespace NorleRio.Library
                         if(key.Key == "marking_standerd") L.DoSQL(String.Format("Bulk insert marking_standerd from '{0}' WITH (fieldterminator='|')", getDBPath() + "MarkingStandards.csv"));
                         if(key.Key == "marking_type") L.DoSQL(String.Format("Bulk insert marking_type from '{0}' WITH (fieldterminator='|')", getDBPath() + "PavementMarkings.csv"));
                         if(key.Key == "marking_class") L.DoSQL(String.Format("Bulk insert marking_class from '{0}' WITH (fieldterminator='|')", getDBPath() + "MarkingClasses.csv"));
-                        if(key.Key == "status_code") L.DoSQL(String.Format("Bulk insert status_code from '{0}' WITH (fieldterminator='|')", getDBPath() + "StatusCodes.csv"));
                         if(key.Key == "routes") L.DoSQL(String.Format("Bulk insert routes from '{0}' WITH (fieldterminator='|')", getDBPath() + "Routes.csv"));
                         if(key.Key == "incident_codes") L.DoSQL(String.Format("Bulk insert incident_codes from '{0}' WITH (fieldterminator='|')", getDBPath() + "IncidentCodes.csv"));
 
