@@ -80,9 +80,11 @@ namespace AssetInspection
         m_ip = IntPtr.Zero;
       }
       m_ip = cam.Click();
-      // The Bitmap wraps m_ip without copying it, so m_ip must stay allocated while this image is
-      // shown or kept in Pictures.
-      Bitmap b = new Bitmap(cam.Width, cam.Height, cam.Stride, System.Drawing.Imaging.PixelFormat.Format24bppRgb, m_ip);
+      // A Bitmap over m_ip does not copy it, and m_ip is freed by the next Click and on close, so
+      // the picture kept is a copy of the frame.
+      Bitmap frame = new Bitmap(cam.Width, cam.Height, cam.Stride, System.Drawing.Imaging.PixelFormat.Format24bppRgb, m_ip);
+      Bitmap b = frame.Clone(new Rectangle(0, 0, cam.Width, cam.Height), frame.PixelFormat);
+      frame.Dispose();
       // The captured frame comes in upside down; rotating 180 degrees and flipping on X leaves a
       // vertical flip only.
       b.RotateFlip(RotateFlipType.Rotate180FlipX);
