@@ -22,7 +22,7 @@ namespace BelviTor.Tests
             Modal.When(f => f is fRoute, f =>
             {
                 shown = Modal.Find<ComboBox>(f, "ComboMain").Text;
-                Modal.Click(f, "ButtonNext");
+                Modal.Click(f, "ButtonOK");
             });
             using (var frm = new fRoute(InspectionServer.Client, 2))
                 Assert.Equal(DialogResult.OK, frm.ShowDialog());

@@ -293,6 +293,7 @@ namespace BelviTor.Tests
                 Assert.Equal(new Size(640, 480), images.Single().Size);
                 Assert.Equal("Message", again());
                 Assert.Single(Rows("SELECT id FROM inspection_photo", "id"));
+                Assert.Single(Rows("SELECT type FROM inspection_culvert WHERE type = 4", "type"));
             }
         }
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,16 +12,13 @@ namespace AssetInspection
     /// Lists the rows of a master query by one text field and returns the key field of the rows
     /// chosen, joined by a separator.
     /// </summary>
-    public class fMultiSelect : Form
+    public class fMultiSelect : fPatrolDialog
     {
         private string cClient;
         private string KeyField;
         private string Separator;
 
         private ListBox ListMain;
-        private Button ButtonOK;
-        private Button ButtonCancel;
-        private IContainer components = null;
 
         public fMultiSelect(String user)
         {
@@ -63,30 +59,9 @@ namespace AssetInspection
             return string.Join(Separator, keys);
         }
 
-        private void ButtonOK_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.OK;
-        }
-
-        private void ButtonCancel_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.ListMain = new ListBox();
-            this.ButtonOK = new Button();
-            this.ButtonCancel = new Button();
             this.SuspendLayout();
             //
             // ListMain
@@ -97,42 +72,14 @@ namespace AssetInspection
             this.ListMain.Size = new Size(600, 376);
             this.ListMain.TabIndex = 0;
             //
-            // ButtonOK
-            //
-            this.ButtonOK.Font = new Font("Microsoft Sans Serif", 24F);
-            this.ButtonOK.Location = new Point(8, 400);
-            this.ButtonOK.Name = "ButtonOK";
-            this.ButtonOK.Size = new Size(200, 64);
-            this.ButtonOK.TabIndex = 1;
-            this.ButtonOK.Text = "OK";
-            this.ButtonOK.UseVisualStyleBackColor = true;
-            this.ButtonOK.Click += new EventHandler(this.ButtonOK_Click);
-            //
-            // ButtonCancel
-            //
-            this.ButtonCancel.Font = new Font("Microsoft Sans Serif", 24F);
-            this.ButtonCancel.Location = new Point(408, 400);
-            this.ButtonCancel.Name = "ButtonCancel";
-            this.ButtonCancel.Size = new Size(200, 64);
-            this.ButtonCancel.TabIndex = 2;
-            this.ButtonCancel.Text = "Cancel";
-            this.ButtonCancel.UseVisualStyleBackColor = true;
-            this.ButtonCancel.Click += new EventHandler(this.ButtonCancel_Click);
-            //
             // fMultiSelect
             //
             this.ClientSize = new Size(616, 476);
-            this.Controls.Add(this.ButtonCancel);
-            this.Controls.Add(this.ButtonOK);
+            this.ButtonOK.Location = new Point(8, 400);
+            this.ButtonCancel.Location = new Point(408, 400);
             this.Controls.Add(this.ListMain);
-            this.Font = new Font("Microsoft Sans Serif", 12F);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
+            this.LabelTitle.Visible = false;
             this.Name = "fMultiSelect";
-            this.ShowIcon = false;
-            this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
             this.PerformLayout();
         }

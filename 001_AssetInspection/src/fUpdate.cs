@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -14,19 +13,15 @@ namespace AssetInspection
     /// photos. On OK they are returned through the patrol control's incidentStatus,
     /// incidentComments and issueImages (null when no photo was taken).
     /// </summary>
-    public class fUpdate : Form
+    public class fUpdate : fPatrolDialog
     {
         private AssetControl Source = null;
         private int DefStatus;
 
-        private Label LabelTitle;
         private Label LabelIssue;
         private ComboBox ComboStatus;
         private TextBox TextComments;
         private Button ButtonImage;
-        private Button ButtonOK;
-        private Button ButtonCancel;
-        private IContainer components = null;
 
         /// <summary>
         /// issueId, date, category, status and comments are those of the grid row.
@@ -65,7 +60,7 @@ namespace AssetInspection
             ButtonImage.Text = "Photos (" + Source.GetImages(ButtonImage).Count + ")";
         }
 
-        private void ButtonOK_Click(object sender, EventArgs e)
+        protected override void ButtonOK_Click(object sender, EventArgs e)
         {
             if (ComboStatus.SelectedIndex > -1)
             {
@@ -79,38 +74,13 @@ namespace AssetInspection
                 myMessageBox.Show("Please select the status.", "Patrol", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
-        private void ButtonCancel_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.LabelTitle = new Label();
             this.LabelIssue = new Label();
             this.ComboStatus = new ComboBox();
             this.TextComments = new TextBox();
             this.ButtonImage = new Button();
-            this.ButtonOK = new Button();
-            this.ButtonCancel = new Button();
             this.SuspendLayout();
-            //
-            // LabelTitle
-            //
-            this.LabelTitle.AutoSize = true;
-            this.LabelTitle.Font = new Font("Microsoft Sans Serif", 24F);
-            this.LabelTitle.Location = new Point(12, 9);
-            this.LabelTitle.Name = "LabelTitle";
-            this.LabelTitle.TabIndex = 0;
             //
             // LabelIssue
             //
@@ -118,7 +88,7 @@ namespace AssetInspection
             this.LabelIssue.Location = new Point(12, 56);
             this.LabelIssue.Name = "LabelIssue";
             this.LabelIssue.Size = new Size(600, 56);
-            this.LabelIssue.TabIndex = 1;
+            this.LabelIssue.TabIndex = 0;
             //
             // ComboStatus
             //
@@ -127,7 +97,7 @@ namespace AssetInspection
             this.ComboStatus.Location = new Point(8, 120);
             this.ComboStatus.Name = "ComboStatus";
             this.ComboStatus.Size = new Size(400, 46);
-            this.ComboStatus.TabIndex = 2;
+            this.ComboStatus.TabIndex = 1;
             //
             // TextComments
             //
@@ -136,58 +106,28 @@ namespace AssetInspection
             this.TextComments.Multiline = true;
             this.TextComments.Name = "TextComments";
             this.TextComments.Size = new Size(600, 120);
-            this.TextComments.TabIndex = 3;
+            this.TextComments.TabIndex = 2;
             //
             // ButtonImage
             //
             this.ButtonImage.Location = new Point(8, 304);
             this.ButtonImage.Name = "ButtonImage";
             this.ButtonImage.Size = new Size(160, 48);
-            this.ButtonImage.TabIndex = 4;
+            this.ButtonImage.TabIndex = 3;
             this.ButtonImage.Text = "Photos";
             this.ButtonImage.UseVisualStyleBackColor = true;
             this.ButtonImage.Click += new EventHandler(this.ButtonImage_Click);
             //
-            // ButtonOK
-            //
-            this.ButtonOK.Font = new Font("Microsoft Sans Serif", 24F);
-            this.ButtonOK.Location = new Point(8, 368);
-            this.ButtonOK.Name = "ButtonOK";
-            this.ButtonOK.Size = new Size(200, 64);
-            this.ButtonOK.TabIndex = 5;
-            this.ButtonOK.Text = "OK";
-            this.ButtonOK.UseVisualStyleBackColor = true;
-            this.ButtonOK.Click += new EventHandler(this.ButtonOK_Click);
-            //
-            // ButtonCancel
-            //
-            this.ButtonCancel.Font = new Font("Microsoft Sans Serif", 24F);
-            this.ButtonCancel.Location = new Point(408, 368);
-            this.ButtonCancel.Name = "ButtonCancel";
-            this.ButtonCancel.Size = new Size(200, 64);
-            this.ButtonCancel.TabIndex = 6;
-            this.ButtonCancel.Text = "Cancel";
-            this.ButtonCancel.UseVisualStyleBackColor = true;
-            this.ButtonCancel.Click += new EventHandler(this.ButtonCancel_Click);
-            //
             // fUpdate
             //
             this.ClientSize = new Size(616, 444);
-            this.Controls.Add(this.ButtonCancel);
-            this.Controls.Add(this.ButtonOK);
+            this.ButtonOK.Location = new Point(8, 368);
+            this.ButtonCancel.Location = new Point(408, 368);
             this.Controls.Add(this.ButtonImage);
             this.Controls.Add(this.TextComments);
             this.Controls.Add(this.ComboStatus);
             this.Controls.Add(this.LabelIssue);
-            this.Controls.Add(this.LabelTitle);
-            this.Font = new Font("Microsoft Sans Serif", 12F);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "fUpdate";
-            this.ShowIcon = false;
-            this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Update Issue";
             this.Load += new EventHandler(this.fUpdate_Load);
             this.ResumeLayout(false);
