@@ -133,6 +133,32 @@ namespace BelviTor.Tests
             }
         }
 
+        [Fact]
+        public void SpanIsMeasuredBackAlongTheOdometerFromTheReportedFix()
+        {
+            var t0 = new DateTime(2026, 12, 1, 8, 0, 0);
+            var s = Database.GetClientStmt(InspectionServer.Client);
+            try
+            {
+                // Every 80 m back (by the odometer) the vehicle was 0.00072 degrees further south.
+                for (int i = 0; i < 6; i++)
+                {
+                    s.Add("date", t0.AddMinutes(-i));
+                    s.Add("lat", 44 - 0.00072 * i);
+                    s.Add("odom", 10 - 0.08 * i);
+                    s.DoSQL("INSERT INTO MessageIn (hand_code, rdate, latitude, longitude, odometer) VALUES (9, @date, @lat, -79.5, @odom)");
+                }
+            }
+            finally
+            {
+                s.Close();
+            }
+            Location[] points;
+            Assert.True(fMore.GetSpanPosition(InspectionServer.Client, 9, t0, 44, -79.5, 100, 300, out points));
+            Assert.Equal(new[] { 44 - 0.00072 * 1.25, 44 - 0.00072 * 3, 44 - 0.00072 * 3.75 },
+                         points.Select(p => Math.Round(p.Latitude, 6)));
+        }
+
         private static string Png(Bitmap b)
         {
             var m = new System.IO.MemoryStream();

@@ -299,9 +299,9 @@ namespace AssetInspection
                     double curlon = stmt.dfetch("longitude");
                     double curodom = stmt.dfetch("odometer");
 
-                    // Unlike GetNotePosition, the matching row still runs the distance step below.
-                    // Its diff is 0 because it is the start point.
-                    if (latitude == curlat && longitude == curlon && date == stmt.dtfetch("rdate")) { odom = curodom; }
+                    // The matching row still runs the distance step below; its diff is 0 because
+                    // it is the start point, and its odometer is where the odometer steps begin.
+                    if (latitude == curlat && longitude == curlon && date == stmt.dtfetch("rdate")) { odom = curodom; oldodom = curodom; }
                     double diff;
                     if (odom != 0) diff = (oldodom - curodom) * 1000; else diff = Globe.distance(curlat, curlon, oldlat, oldlon);
                     if (diff == 0) diff += 0;
@@ -312,14 +312,14 @@ namespace AssetInspection
                         double nlat, nlon;
                         GetPosition(oldlat, oldlon, curlat, curlon, (1 - (over / diff)), out nlat, out nlon);
                         tmp.Add(new Location(nlat, nlon)); 
-                        // Reaching the first target switches to the second. Reaching the second
-                        // ends the walk.
-                        if (dist == fdist) dist = tdist; else break;
+                        // Reaching the first target switches to the second, counting this step.
+                        // Reaching the second ends the walk.
+                        if (dist == fdist) { dist = tdist; keep += diff; } else break;
                     }
                     else 
                     {
                         tmp.Add(new Location(curlat, curlon));
-                        if (dist == fdist) dist = tdist; else break;
+                        if (dist == fdist) { dist = tdist; keep += diff; } else break;
                     }
 
                     oldlat = curlat; oldlon = curlon; oldodom = curodom;
