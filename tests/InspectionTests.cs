@@ -198,8 +198,8 @@ namespace BelviTor.Tests
                 Assert.Equal("Message", first());
                 Assert.Equal("Message", second());
 
-                var head = Rows("SELECT * FROM inspection_culvert", "type", "structure", "road").Single();
-                Assert.Equal("3|C-101|Hwy 11", string.Join("|", head));
+                var head = Rows("SELECT * FROM inspection_culvert", "type", "structure", "road", "latitude").Single();
+                Assert.Equal("3|C-101|Hwy 11|44.5", string.Join("|", head));
                 var items = Rows("SELECT * FROM inspection_culvert_item", "issue", "location", "note");
                 Assert.Equal("91|North end|Fully blocked", string.Join("|", items.Single()));
 

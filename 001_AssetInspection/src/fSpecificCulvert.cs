@@ -365,6 +365,8 @@ namespace AssetInspection
 				Data.Code = NorleRio.Registration.UniqueId;
 				Data.Date = DateTime.Now;
 				Data.Type = (int)Mode;
+				Location position; // Where the inspection is made
+				if (Source.GetCurrentGPS(out position)) { Data.Latitude = position.Latitude; Data.Longitude = position.Longitude; }
 			}
 			PopO();
 			Error = "";
