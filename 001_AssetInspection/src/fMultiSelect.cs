@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using NorleRio;
-using NorleRio.Library;
 
 namespace AssetInspection
 {
@@ -34,21 +32,8 @@ namespace AssetInspection
             KeyField = keyField;
             Separator = sep;
             ListMain.SelectionMode = multi ? SelectionMode.MultiSimple : SelectionMode.One;
-            SqlStmt s = Database.GetMasterStmt();
-            try
-            {
-                DataTable dt = new DataTable();
-                dt.Load(s.DoSQLnr(sql));
-                ListMain.DataSource = dt;
-                ListMain.DisplayMember = textField;
-                ListMain.ValueMember = keyField;
-                ListMain.ClearSelected();
-            }
-            finally
-            {
-                s.Close();
-                s = null;
-            }
+            FillList(ListMain, sql, textField, keyField, null);
+            ListMain.ClearSelected();
         }
 
         public string GetSelected()

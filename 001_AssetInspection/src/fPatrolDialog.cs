@@ -1,7 +1,10 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using NorleRio;
+using NorleRio.Library;
 
 namespace AssetInspection
 {
@@ -20,6 +23,32 @@ namespace AssetInspection
         public fPatrolDialog()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills a list with the rows of a master query (one optional parameter), shown by one
+        /// field and valued by another, and selects the given value when there is one.
+        /// </summary>
+        protected static void FillList(ListControl list, string sql, string display, string value, object selected, string param = null, object paramValue = null)
+        {
+            SqlStmt s = Database.GetMasterStmt();
+            try
+            {
+                if (param != null)
+                    s.Add(param, paramValue);
+                DataTable dt = new DataTable();
+                dt.Load(s.DoSQLnr(sql));
+                list.DataSource = dt;
+                list.DisplayMember = display;
+                list.ValueMember = value;
+                if (selected != null)
+                    list.SelectedValue = selected;
+            }
+            finally
+            {
+                s.Close();
+                s = null;
+            }
         }
 
         protected virtual void ButtonOK_Click(object sender, EventArgs e)

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorleRio;
@@ -48,21 +47,7 @@ namespace AssetInspection
 
         private void fRoute_Load(object sender, EventArgs e)
         {
-            SqlStmt s = Database.GetMasterStmt();
-            try
-            {
-                DataTable dt = new DataTable();
-                dt.Load(s.DoSQLnr("SELECT id, name FROM routes ORDER BY name"));
-                ComboMain.DataSource = dt;
-                ComboMain.DisplayMember = "name";
-                ComboMain.ValueMember = "id";
-                ComboMain.SelectedValue = DefRoute;
-            }
-            finally
-            {
-                s.Close();
-                s = null;
-            }
+            FillList(ComboMain, "SELECT id, name FROM routes ORDER BY name", "name", "id", DefRoute);
         }
 
         private void InitializeComponent()

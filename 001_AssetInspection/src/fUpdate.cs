@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorleRio;
@@ -37,21 +36,7 @@ namespace AssetInspection
 
         private void fUpdate_Load(object sender, EventArgs e)
         {
-            SqlStmt s = Database.GetMasterStmt();
-            try
-            {
-                DataTable dt = new DataTable();
-                dt.Load(s.DoSQLnr("SELECT id, description FROM status_code ORDER BY id"));
-                ComboStatus.DataSource = dt;
-                ComboStatus.DisplayMember = "description";
-                ComboStatus.ValueMember = "id";
-                ComboStatus.SelectedValue = DefStatus;
-            }
-            finally
-            {
-                s.Close();
-                s = null;
-            }
+            FillList(ComboStatus, "SELECT id, description FROM status_code ORDER BY id", "description", "id", DefStatus);
         }
 
         private void ButtonImage_Click(object sender, EventArgs e)

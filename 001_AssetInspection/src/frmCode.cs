@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using NorleRio;
@@ -28,22 +27,8 @@ namespace AssetInspection
         /// </summary>
         public void LoadCodes(int issueSet, string currentCode)
         {
-            SqlStmt s = Database.GetMasterStmt();
-            try
-            {
-                s.Add("set", issueSet);
-                DataTable dt = new DataTable();
-                dt.Load(s.DoSQLnr("SELECT code, description FROM incident_codes WHERE issue_set = @set ORDER BY code"));
-                ListCodes.DataSource = dt;
-                ListCodes.DisplayMember = "description";
-                ListCodes.ValueMember = "code";
-                ListCodes.SelectedValue = myConvert.StrToIntDef(currentCode, -1);
-            }
-            finally
-            {
-                s.Close();
-                s = null;
-            }
+            FillList(ListCodes, "SELECT code, description FROM incident_codes WHERE issue_set = @set ORDER BY code", "description", "code",
+                     myConvert.StrToIntDef(currentCode, -1), "set", issueSet);
         }
 
         protected override void ButtonOK_Click(object sender, EventArgs e)
