@@ -127,7 +127,7 @@ namespace BelviTor.Tests
                 Dialogs.On("Lordero Patrol - " + step, f =>
                 {
                     Dialogs.Find<ComboBox>(f, "ComboMain").SelectedIndex = 0;
-                    Dialogs.Click(f, "ButtonNext");
+                    Dialogs.Click(f, f.Controls.Find("ButtonNext", true).Length > 0 ? "ButtonNext" : "ButtonOK");
                 });
             Host.Show();
             Control.AssetControl_Enter(null, null);
@@ -335,6 +335,235 @@ namespace BelviTor.Tests
                 var u = p.Rows("SELECT * FROM incidents_update").Single();
                 Assert.Equal(new[] { "1", "crew sent", "7" }, new[] { u["issue_id"], u["comments"], u["hand_code"] });
                 Assert.Equal("WO Assigned", grid.Rows[0].Cells[1].Value);
+            }
+        }
+
+        private static Action<Form> PickCode(int code)
+        {
+            return f =>
+            {
+                Dialogs.Find<ListBox>(f, "ListCodes").SelectedValue = code;
+                Dialogs.Click(f, "ButtonOK");
+            };
+        }
+
+        [Fact]
+        public void RoadConditionAndActionAreSavedWithNotePhotoAndCallOut()
+        {
+            using (var p = Open())
+            {
+                p.Fix();
+                p.Dialogs.On("Road Condition / Action Code", PickCode(102))
+                         .On("Additional Incident Information", f => Dialogs.Click(f, "ButtonOK"))
+                         .On("Camera Picture", p.TakePhoto)
+                         .On("Issue Note", f => { f.Controls.OfType<TextBox>().Single().Text = "slush at bridge"; Dialogs.Click(f, "btnOK"); })
+                         .On("Road Condition / Action Code", PickCode(204))
+                         .On("Save Confirmation - Road Condition/Action", f => Dialogs.Click(f, "btnOK"))
+                         .On("Additional Staff request - Call Out - Choose People ...", f =>
+                         {
+                             Dialogs.Find<ListBox>(f, "ListMain").SelectedIndex = 0;
+                             Dialogs.Click(f, "ButtonOK");
+                         })
+                         .On("Additional Staff request - Call Out - Time", f =>
+                         {
+                             Dialogs.Find<DateTimePicker>(f, "PickerTime").Value = new DateTime(2026, 12, 15, 16, 30, 0);
+                             Dialogs.Click(f, "ButtonOK");
+                         });
+                p.Press("buttonRoadCondition");
+                Assert.DoesNotContain(p.Dialogs.Seen, c => c.StartsWith("?"));
+                var rows = p.Rows("SELECT issue_id, category, comments FROM incidents ORDER BY issue_id");
+                Assert.Equal(new[] { "102 slush at bridge", "204 16:30|502" }, rows.Select(r => r["category"] + " " + r["comments"]));
+                Assert.Equal(new[] { "1", "2" }, p.Rows("SELECT issue_id FROM incident_photos ORDER BY issue_id").Select(r => r["issue_id"]));
+                var banner = p.Get<RadRotator>("radRotator1").Items.Cast<RadLabelElement>().Select(l => l.Text).ToList();
+                Assert.Equal("Road Condition: Bare and wet", banner[0]);
+                Assert.Equal("Action: Additional staff - call out", banner[1]);
+                Assert.Equal("Driver: Ann Driver, Vehicle: T-7, Route: Route 1", banner[2]);
+            }
+        }
+
+        [Fact]
+        public void IssuePositionIsTakenBackAlongTheTrackOrFromARecordedSpan()
+        {
+            using (var p = Open())
+            {
+                for (int i = 0; i < 4; i++) p.Fix(0.001);
+                Assert.Equal(4, p.Rows("SELECT * FROM MessageIn WHERE hand_code = 7").Count);
+                p.Press("ButtonLane");
+                p.Dialogs.On("Additional Incident Information", f =>
+                {
+                    Dialogs.Find<RadioButton>(f, "RadioBack").Checked = true;
+                    Dialogs.Find<TextBox>(f, "TextBack").Text = "150";
+                    Dialogs.Click(f, "ButtonOK");
+                });
+                p.Press("ButtonALaMore");
+                p.Check("CheckALaCAccident");
+                p.Press("ButtonALaBack");
+
+                p.Press("ButtonHard");
+                p.Dialogs.On("Additional Incident Information", f =>
+                {
+                    Dialogs.Find<RadioButton>(f, "RadioRecord").Checked = true;
+                    Dialogs.Click(f, "ButtonStart");
+                    p.Fix(0.001);
+                    p.Fix(0.001);
+                    Dialogs.Click(f, "ButtonStop");
+                    Dialogs.Click(f, "ButtonOK");
+                });
+                p.Press("ButtonAHaMore");
+                p.Check("RadioAHaTAsphalt");
+                p.Press("ButtonAHaBack");
+
+                var rows = p.Rows("SELECT * FROM incidents ORDER BY issue_id");
+                Func<string, double> num = v => double.Parse(v, System.Globalization.CultureInfo.InvariantCulture);
+                Assert.Equal("1", rows[0]["read_type"]);
+                Assert.Equal(44.204, num(rows[0]["olatitude"]), 6);
+                Assert.InRange(num(rows[0]["latitude"]), 44.2025, 44.2027);
+                Assert.Equal("3", rows[1]["read_type"]);
+                Assert.Equal(44.204, num(rows[1]["latitude"]), 6);
+                Assert.Equal(44.206, num(rows[1]["elatitude"]), 6);
+                Assert.InRange(num(rows[1]["read_dist_t"]), 220, 224);
+            }
+        }
+
+        [Fact]
+        public void IncidentTabSavesTheOppNumberAndNote()
+        {
+            using (var p = Open())
+            {
+                p.Fix();
+                var tabs = p.Get<TabControl>("TabsMain");
+                tabs.SelectedTab = p.Get<TabPage>("TabIncident");
+                var opp = p.Get<TextBox>("TextIncOPP");
+                Assert.Equal("OPP Number", opp.Text);
+                p.Press("TextIncOPP");
+                opp.Text = "OPP-123";
+                p.Get<TextBox>("TextIncNote").Text = "collision";
+                p.Press("ButtonIncSave");
+                var r = p.Rows("SELECT * FROM opp_incidents").Single();
+                Assert.Equal(new[] { "OPP-123", "collision", "7" }, new[] { r["opp_number"], r["comments"], r["hand_code"] });
+                Assert.Equal("OPP Number", opp.Text);
+                Assert.Same(p.Get<TabPage>("TabPatrol"), tabs.SelectedTab);
+            }
+        }
+
+        [Fact]
+        public void ReportsListIssuesByCategoryAndWeather()
+        {
+            using (var p = Open())
+            {
+                p.Fix();
+                p.Press("ButtonWXSave");
+                p.Press("ButtonLane");
+                p.Check("CheckALaCWeather");
+                p.Press("ButtonALaBack");
+                var grid = p.Get<RadGridView>("GridReport");
+                p.Get<DateTimePicker>("DateRFrom").Value = p.Time.Date;
+                p.Get<DateTimePicker>("DateRTo").Value = p.Time.Date;
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("Adverse Lane Condition", grid.Rows[0].Cells[2].Value);
+                p.Check("RadioRDetHard");
+                Assert.Equal(0, grid.Rows.Count);
+                p.Check("RadioRInspW");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("Vehicle", grid.Columns[1].HeaderText);
+            }
+        }
+
+        [Fact]
+        public void GpsIndicatorFollowsTheFixesAndThemeReachesTheControls()
+        {
+            using (var p = Open())
+            {
+                var label = p.Get<Label>("LabelGPS");
+                var near = p.Get<Timer>("TimerNear");
+                Assert.True(near.Enabled);
+                p.Fix();
+                p.Call("TimerNear_Tick", near, EventArgs.Empty);
+                Assert.Equal("GPS", label.Text);
+                p.Fix(0, false);
+                p.Call("TimerNear_Tick", near, EventArgs.Empty);
+                Assert.Equal("No GPS", label.Text);
+
+                p.Control.SetTheme("Office2010Blue");
+                Assert.Equal("Office2010Blue", p.Get<RadGridView>("GridPatrol").ThemeName);
+            }
+        }
+
+        [Fact]
+        public void IssueIsSavedAtTheSnapshotWithItsPhotos()
+        {
+            using (var p = Open())
+            {
+                p.Fix();
+                p.Press("ButtonStruct");
+                p.Fix(0.01);
+                p.Dialogs.On("Camera Picture", p.TakePhoto);
+                p.Press("ButtonAStImage");
+                Assert.True(p.Get<CheckBox>("CheckAStImage").Checked);
+                p.Check("RadioAStTCulvert");
+                p.Check("CheckAStCBlockage");
+                p.Press("ButtonAStructBack");
+                var r = p.Rows("SELECT * FROM incidents").Single();
+                Assert.Equal(new[] { "4", "2", "2", "0" }, new[] { r["category"], r["type"], r["condition"], r["read_type"] });
+                var photo = p.Rows("SELECT * FROM incident_photos").Single();
+                Assert.Equal(r["on_date"], photo["on_date"]);
+                Assert.Equal("1", photo["sequence"]);
+                Assert.Equal(44.21, double.Parse(photo["latitude"], System.Globalization.CultureInfo.InvariantCulture), 6);
+                var L = p.Db();
+                try
+                {
+                    L.DoSQL("SELECT picture FROM incident_photos");
+                    using (var b = new Bitmap(new System.IO.MemoryStream((byte[])L.ofetch("picture"))))
+                        Assert.True(b.Width > 16);
+                }
+                finally
+                {
+                    L.Close();
+                }
+                Assert.Null(p.Get<Button>("ButtonAStImage").Tag);
+                Assert.False(p.Get<RadioButton>("RadioAStTCulvert").Checked);
+            }
+        }
+
+        [Fact]
+        public void WithoutAFixNoIssueIsSavedAndTheEntriesStay()
+        {
+            using (var p = Open())
+            {
+                p.Fix(0, false);
+                p.Dialogs.On("Save Error", f => Dialogs.Click(f, "btnOK"));
+                p.Press("ButtonVeg");
+                p.Get<TextBox>("TextAVegNote").Text = "fallen tree";
+                p.Press("ButtonAVegetBack");
+                Assert.Contains("Save Error", p.Dialogs.Seen);
+                Assert.Empty(p.Rows("SELECT * FROM incidents"));
+                Assert.Equal("fallen tree", p.Get<TextBox>("TextAVegNote").Text);
+            }
+        }
+
+        [Fact]
+        public void IssueNumbersFollowTheControlTable()
+        {
+            using (var p = Open())
+            {
+                var L = p.Db();
+                try
+                {
+                    L.DoSQL("INSERT INTO control (tablename, uniqueid) VALUES ('incidents', 41)");
+                }
+                finally
+                {
+                    L.Close();
+                }
+                p.Fix();
+                for (int i = 0; i < 2; i++)
+                {
+                    p.Press("ButtonDebris");
+                    p.Check("CheckADebARemoved");
+                    p.Press("ButtonADebrisBack");
+                }
+                Assert.Equal(new[] { "42", "43" }, p.Rows("SELECT issue_id FROM incidents ORDER BY issue_id").Select(r => r["issue_id"]));
+                Assert.Equal("43", p.Rows("SELECT uniqueid FROM control WHERE tablename = 'incidents'").Single()["uniqueid"]);
             }
         }
     }
