@@ -480,9 +480,17 @@ namespace BelviTor.Tests
                 p.Fix();
                 p.Call("TimerNear_Tick", near, EventArgs.Empty);
                 Assert.Equal("GPS", label.Text);
-                p.Fix(0, false);
-                p.Call("TimerNear_Tick", near, EventArgs.Empty);
+                // No fix for longer than the watchdog's interval: the indicator and a message say so,
+                // and the next fix closes the message.
+                p.Get<LastPos>("LastGPS").compTime = DateTime.Now.AddMinutes(-1);
+                p.Call("timerNoGPS_Tick", null, EventArgs.Empty);
                 Assert.Equal("No GPS", label.Text);
+                var message = p.Get<Form>("GPSErrMsgBox");
+                Assert.True(message.Visible);
+                p.Fix();
+                p.Call("TimerNear_Tick", near, EventArgs.Empty);
+                Assert.Equal("GPS", label.Text);
+                Assert.True(message.IsDisposed);
 
                 p.Control.SetTheme("Office2010Blue");
                 Assert.Equal("Office2010Blue", p.Get<RadGridView>("GridPatrol").ThemeName);
