@@ -382,7 +382,7 @@ namespace BelviTor.Tests
         }
 
         [Fact]
-        public void IssuePositionIsTakenBackAlongTheTrackOrFromARecordedSpan()
+        public void IssuePositionIsTakenBackAlongTheTrackOverASpanOrFromARecordedOne()
         {
             using (var p = Open())
             {
@@ -413,6 +413,18 @@ namespace BelviTor.Tests
                 p.Check("RadioAHaTAsphalt");
                 p.Press("ButtonAHaBack");
 
+                p.Press("ButtonGravel");
+                p.Dialogs.On("Additional Incident Information", f =>
+                {
+                    Dialogs.Find<RadioButton>(f, "RadioSpan").Checked = true;
+                    Dialogs.Find<TextBox>(f, "TextSpanF").Text = "300";
+                    Dialogs.Find<TextBox>(f, "TextSpanT").Text = "100";
+                    Dialogs.Click(f, "ButtonOK");
+                });
+                p.Press("ButtonAGravMore");
+                p.Check("CheckAGravCRocks");
+                p.Press("ButtonAGravelBack");
+
                 var rows = p.Rows("SELECT * FROM incidents ORDER BY issue_id");
                 Func<string, double> num = v => double.Parse(v, System.Globalization.CultureInfo.InvariantCulture);
                 Assert.Equal("1", rows[0]["read_type"]);
@@ -422,6 +434,13 @@ namespace BelviTor.Tests
                 Assert.Equal(44.204, num(rows[1]["latitude"]), 6);
                 Assert.Equal(44.206, num(rows[1]["elatitude"]), 6);
                 Assert.InRange(num(rows[1]["read_dist_t"]), 220, 224);
+                // The span runs from 300 m back to 100 m back; the fixes between are its points.
+                Assert.Equal(new[] { "2", "100", "300" }, new[] { rows[2]["read_type"], rows[2]["read_dist_f"], rows[2]["read_dist_t"] });
+                Assert.InRange(num(rows[2]["latitude"]), 44.2032, 44.2034);
+                Assert.InRange(num(rows[2]["elatitude"]), 44.2050, 44.2052);
+                var inner = p.Rows("SELECT latitude FROM incident_span_points WHERE issue_id = 3").Select(r => num(r["latitude"])).ToList();
+                Assert.NotEmpty(inner);
+                Assert.All(inner, lat => Assert.InRange(lat, 44.2033, 44.2051));
             }
         }
 
