@@ -6,7 +6,6 @@ using System.Drawing;
 using DirectShowLib;
 using NorleRio;
 using NorleRio.Library;
-using Move;
 
 namespace AssetInspection
 {
@@ -81,14 +80,16 @@ namespace AssetInspection
         m_ip = IntPtr.Zero;
       }
       m_ip = cam.Click();
-      // The Bitmap wraps m_ip without copying it, so m_ip must stay allocated while this image is
-      // shown or kept in Pictures.
-      Bitmap b = new Bitmap(cam.Width, cam.Height, cam.Stride, System.Drawing.Imaging.PixelFormat.Format24bppRgb, m_ip);
+      // A Bitmap over m_ip does not copy it, and m_ip is freed by the next Click and on close, so
+      // the picture kept is a copy of the frame.
+      Bitmap frame = new Bitmap(cam.Width, cam.Height, cam.Stride, System.Drawing.Imaging.PixelFormat.Format24bppRgb, m_ip);
+      Bitmap b = frame.Clone(new Rectangle(0, 0, cam.Width, cam.Height), frame.PixelFormat);
+      frame.Dispose();
       // The captured frame comes in upside down; rotating 180 degrees and flipping on X leaves a
       // vertical flip only.
       b.RotateFlip(RotateFlipType.Rotate180FlipX);
       PicBoxSnapShot.Image = (Image)b;
-      Move.Location l;
+      Location l;
       Source.GetCurrentGPS(out l);
       // The GPS position is stored on the image Tag so it travels with the bitmap into Pictures.
       PicBoxSnapShot.Image.Tag = l;
@@ -128,7 +129,7 @@ namespace AssetInspection
         PictureWait(true);
         Bitmap b = new Bitmap(fName);
         PicBoxSnapShot.Image = (Image)b;
-        Move.Location l;
+        Location l;
         Source.GetCurrentGPS(out l);
         PicBoxSnapShot.Image.Tag = l;
         PictureWait(false);
