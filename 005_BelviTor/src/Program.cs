@@ -20,7 +20,15 @@ namespace BelviTor
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new frmMain());
+            try
+            {
+                Application.Run(new frmMain());
+            }
+            catch (ObjectDisposedException)
+            {
+                // Under Mono, a start that ends at the registration dialog (Application.Exit in
+                // Load) leaves Run showing the disposed form: the program ends there.
+            }
             if (RunMeAgain)
                 Process.Start(Application.ExecutablePath);
         }
