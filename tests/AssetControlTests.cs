@@ -205,6 +205,9 @@ namespace BelviTor.Tests
         public void Dispose()
         {
             Dialogs.Dispose();
+            // The no-GPS notice is modeless and stays open until a fix comes: it goes with the host.
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Close();
             Host.Dispose();
         }
     }

@@ -72,7 +72,7 @@ namespace BelviTor.Tests
             var t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text == title && x.Visible);
+                var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Text == title && x.Visible);
                 if (f == null) return;
                 t.Stop();
                 t.Dispose();
