@@ -3,29 +3,16 @@ using System.Linq;
 using System.Windows.Forms;
 using NorleRio.Library;
 using Xunit;
+using static BelviTor.Tests.Kit;
 
 namespace BelviTor.Tests
 {
     /// <summary>
-    /// The dialogs are modal; a timer on the same thread answers the one that opens (needs a
-    /// display: the tests run under Xvfb).
+    /// The dialogs are modal; Kit.Answer's timer on the same thread answers the one that opens
+    /// (needs a display: the tests run under Xvfb).
     /// </summary>
     public class MessageBoxTests
     {
-        private static void Answer(string title, Action<Form> act)
-        {
-            var t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Text == title && x.Visible);
-                if (f == null) return;
-                t.Stop();
-                t.Dispose();
-                act(f);
-            };
-            t.Start();
-        }
-
         private static void Click(Form f, string button)
         {
             ((Button)f.Controls.Find(button, false)[0]).PerformClick();
