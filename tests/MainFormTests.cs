@@ -263,8 +263,10 @@ namespace BelviTor.Tests
             var data = new byte[120000];
             new Random(7).NextBytes(data);
             Directory.CreateDirectory(Path.Combine(service, "objects"));
-            File.WriteAllBytes(Path.Combine(service, "objects", "maps.dat"), data);
+            File.WriteAllBytes(Path.Combine(service, "objects", "BelviTorMaps.dat"), data);
             string appDir = Path.GetDirectoryName(Application.ExecutablePath);
+            var old = new byte[] { 1, 2, 3 };
+            File.WriteAllBytes(Path.Combine(appDir, "BelviTorMaps.dat"), old);
             try
             {
                 using (var d = new Dialogs(Step("New Object Received", "btnOK")))
@@ -272,13 +274,17 @@ namespace BelviTor.Tests
                     Call(main, "GetNewObjects");
                     Assert.True(d.Done(1));
                 }
-                Assert.Equal(data, File.ReadAllBytes(Path.Combine(appDir, "maps.dat")));
-                Assert.False(File.Exists(Path.Combine(appDir, "maps.tmp")));
+                // Replaced under its own name, the old one kept; no copy under another case.
+                Assert.Equal(data, File.ReadAllBytes(Path.Combine(appDir, "BelviTorMaps.dat")));
+                Assert.Equal(old, File.ReadAllBytes(Path.Combine(appDir, "BelviTorMaps.old")));
+                Assert.Equal(new[] { "BelviTorMaps.dat", "BelviTorMaps.old" },
+                    Directory.GetFiles(appDir).Select(Path.GetFileName).Where(f => f.StartsWith("belvitormaps", StringComparison.OrdinalIgnoreCase)).OrderBy(f => f));
                 Assert.True(Program.RunMeAgain);
             }
             finally
             {
-                File.Delete(Path.Combine(appDir, "maps.dat"));
+                foreach (var f in Directory.GetFiles(appDir).Where(f => Path.GetFileName(f).StartsWith("belvitormaps", StringComparison.OrdinalIgnoreCase)))
+                    File.Delete(f);
             }
         }
 

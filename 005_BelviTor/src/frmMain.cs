@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
+using System.Text.RegularExpressions;
 
 using NorleRio;
 using NorleRio.Library;
@@ -359,7 +360,7 @@ namespace BelviTor
         private Boolean GetObject (BelviTor.LorderoService.LORDEROService serv, Request req, String objName)
         {
             Boolean fDone = false;
-            String fileName = objName.ToLower ().Replace ("%apppath%", Path.GetDirectoryName (Application.ExecutablePath));
+            String fileName = Regex.Replace (objName, "%apppath%", m => Path.GetDirectoryName (Application.ExecutablePath), RegexOptions.IgnoreCase);
             StatusMesg ("Receiving file " + Path.GetFileName (fileName));
             Int32 blockNo = 0;
             while(blockNo >= 0)
@@ -465,7 +466,7 @@ namespace BelviTor
                     {
                         foreach(String name in objFiles)
                         {
-                            String outName = name.ToLower ().Replace ("%apppath%", appDir);
+                            String outName = Regex.Replace (name, "%apppath%", m => appDir, RegexOptions.IgnoreCase);
                             if(File.Exists (outName))
                             {
                                 String oldName = Path.ChangeExtension (outName, ".old");
