@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -163,23 +162,27 @@ namespace BelviTor.Tests
         [Fact]
         public void TheReportPrintsToPdfWithItsLocationColumn()
         {
-            Inspection("Printed Road", "Local", 48.0, -79.0, () =>
+            // A long location makes the table wider than the page, so it is scaled down to fit.
+            const string location = "Printed Road from the Lakeshore Bridge to the North Town Line";
+            Inspection(location, "Local", 48.0, -79.0, () =>
                 Mark(1, "Lane Line", "W", new[] { "100" }, "10", "Fair", "Fair"));
             F<RadioButton>(pm, "RadioReportAll").Checked = true;
             Answer("Error", f => ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick());
             Click(pm, "ButtonPrint");
             string reports = (Database.ExePath() + "Reports\\").Replace('\\', Path.DirectorySeparatorChar);
             string pdf = new DirectoryInfo(reports).GetFiles("*.pdf").OrderBy(x => x.LastWriteTimeUtc).Last().FullName;
-            // The page's drawing (the first stream, deflated) writes each cell's text.
-            byte[] d = File.ReadAllBytes(pdf);
-            string raw = Encoding.GetEncoding(28591).GetString(d);
-            int start = raw.IndexOf("stream\n") + 9;
-            using (var z = new DeflateStream(new MemoryStream(d, start, raw.IndexOf("endstream", start) - start), CompressionMode.Decompress))
-            {
-                string page = new StreamReader(z, Encoding.ASCII).ReadToEnd();
-                Assert.Contains("(Location) Tj", page);
-                Assert.Contains("(Printed Road) Tj", page);
-            }
+            // The streams are stored plain (a reader finds no damaged data), and the page's drawing
+            // writes every heading and text cell of the report whole.
+            string raw = Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(pdf));
+            Assert.DoesNotContain("/Filter", raw);
+            Assert.DoesNotContain("...) Tj", raw);
+            var grid = F<RadGridView>(pm, "GridReports");
+            foreach (var c in grid.Columns.Where(c => c.IsVisible))
+                foreach (string text in grid.Rows.Select(r => r.Cells[grid.Columns.IndexOf(c)].Value as string).Concat(new[] { c.HeaderText }))
+                    if (!string.IsNullOrEmpty(text))
+                        Assert.Contains("(" + text + ") Tj", raw);
+            Assert.Contains("(Location) Tj", raw);
+            Assert.Contains("(" + location + ") Tj", raw);
         }
 
         [Fact]

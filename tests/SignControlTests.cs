@@ -370,11 +370,24 @@ namespace BelviTor.Tests
             NewSign("N-2", "Stop", 45.002, -79.0);
             NewSign("N-1", "Yield", 45.0005, -79.0);
             NewSign("N-3", "Stop", 45.0, -79.004);
+            // Seventeen more on a ring about 700 m out, a quarter metre apart, not in the query's order
+            // (111195 m to a degree of latitude, 78626 m to one of longitude at latitude 45).
+            for (int i = 0; i < 17; i++)
+            {
+                double a = i * 2 * Math.PI / 17, d = 700 + 0.25 * (i * 7 % 17);
+                NewSign("N-" + (i + 4), "Stop", 45.0 + d * Math.Cos(a) / 111195, -79.0 + d * Math.Sin(a) / 78626);
+            }
             Click(sc, "btnClear");
             Fix(45.0, -79.0, 0);
             var grid = F<RadGridView>(sc, "gridNearBy");
             Call(sc, "tmrNearBy_Tick", F<Timer>(sc, "tmrNearBy"), EventArgs.Empty);
             Assert.Equal(new[] { "N-1", "N-2", "N-3" }, grid.Rows.Take(3).Select(r => (string)r.Cells["sign_id"].Value));
+            // The grid shows all twenty nearest first.
+            var shown = grid.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+            Assert.Equal(new[] { "N-1", "N-2", "N-3" }, shown.Take(3).Select(r => (string)r.Cells["sign_id"].Value));
+            var dist = shown.Select(r => (decimal)r.Cells["distance"].Value).ToList();
+            Assert.Equal(20, dist.Count);
+            Assert.Equal(dist.OrderBy(x => x), dist);
             Assert.Equal("*", grid.Rows[1].Cells["infront"].Value);
             Assert.NotEqual("*", grid.Rows[2].Cells["infront"].Value);
             grid.Rows[1].IsCurrent = true;

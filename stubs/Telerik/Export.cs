@@ -168,6 +168,7 @@ namespace Telerik.WinControls.UI.Export
         private const double CellPadding = 2;
 
         private readonly RadGridView grid;
+        private double scale = 1;
 
         public ExportToPDF(RadGridView radGridView)
         {
@@ -239,7 +240,7 @@ namespace Telerik.WinControls.UI.Export
                 throw new InvalidOperationException("The page settings leave no room for the table.");
 
             // Like an HTML table: each column is as wide as the grid's column or its widest text,
-            // and all are scaled down together when the page is too narrow.
+            // and all are scaled down together, text and padding with them, when the page is too narrow.
             double[] widths = new double[cols.Count];
             double total = 0;
             XGraphics measure = XGraphics.CreateMeasureContext(new XSize(pageW, pageH), XGraphicsUnit.Point, XPageDirection.Downwards);
@@ -252,11 +253,13 @@ namespace Telerik.WinControls.UI.Export
                 total += widths[c] = w;
             }
             measure.Dispose();
-            if (total > right - left)
-                for (int c = 0; c < cols.Count; c++)
-                    widths[c] *= (right - left) / total;
+            scale = Math.Min(1, (right - left) / total);
+            for (int c = 0; c < cols.Count; c++)
+                widths[c] *= scale;
+            font = new XFont(font.FontFamily.Name, font.Size * scale, font.Style);
+            boldFont = new XFont(boldFont.FontFamily.Name, boldFont.Size * scale, XFontStyleEx.Bold);
 
-            double lineHeight = font.GetHeight() + 2 * CellPadding;
+            double lineHeight = font.GetHeight() + 2 * CellPadding * scale;
             double rowH = ExportVisualSettings ? Math.Max(lineHeight, grid.TableElement.RowHeight * PixelToPoint) : lineHeight;
             double headerH = ExportVisualSettings ? Math.Max(lineHeight, grid.TableElement.TableHeaderHeight * PixelToPoint) : lineHeight;
             rowH = Math.Min(rowH, bottom - top - headerH);
@@ -264,6 +267,10 @@ namespace Telerik.WinControls.UI.Export
             using (PdfDocument doc = new PdfDocument())
             {
                 doc.Info.Title = PageTitle ?? string.Empty;
+                // PDFsharp ends its Flate streams without their zlib checksum (Adler-32), which
+                // readers report as damaged data, so the streams are written uncompressed.
+                doc.Options.NoCompression = true;
+                doc.Options.CompressContentStreams = false;
                 PdfPage page = null;
                 XGraphics g = null;
                 double y = 0, tableTop = 0;
@@ -347,7 +354,7 @@ namespace Telerik.WinControls.UI.Export
                     XBrush brush = fore.IsEmpty ? XBrushes.Black : (XBrush)new XSolidBrush(XColor.FromArgb(fore.ToArgb()));
                     XFont f = string.Equals(st["font-weight"], "bold", StringComparison.OrdinalIgnoreCase) && !font.Bold
                         ? new XFont(font.FontFamily.Name, font.Size, XFontStyleEx.Bold) : font;
-                    XRect inner = new XRect(rect.X + CellPadding, rect.Y, Math.Max(1, rect.Width - 2 * CellPadding), rect.Height);
+                    XRect inner = new XRect(rect.X + CellPadding * scale, rect.Y, Math.Max(1, rect.Width - 2 * CellPadding * scale), rect.Height);
                     XGraphicsState state = g.Save();
                     g.IntersectClip(rect);
                     g.DrawString(Fit(g, cell.Text, f, inner.Width), f, brush, inner, Alignment(st["text-align"], header ? ContentAlignment.MiddleCenter : ExportVisualSettings ? cols[c].TextAlignment : ContentAlignment.MiddleLeft));

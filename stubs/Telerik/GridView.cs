@@ -873,7 +873,12 @@ namespace Telerik.WinControls.UI
                 return;
             if (order == RadSortOrder.None)
                 return;
-            View.Sort(column.View, order == RadSortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+            // By CompareValues: Mono's Sort by a column raises no SortCompare and takes numbers
+            // less than 1 apart as equal.
+            int sign = order == RadSortOrder.Descending ? -1 : 1;
+            int index = column.View.Index;
+            View.Sort(Comparer<DataGridViewRow>.Create(delegate(DataGridViewRow a, DataGridViewRow b) { return sign * CompareValues(a.Cells[index].Value, b.Cells[index].Value); }));
+            column.View.HeaderCell.SortGlyphDirection = order == RadSortOrder.Descending ? SortOrder.Descending : SortOrder.Ascending;
         }
 
         internal void SetCurrent(GridViewRowInfo row, bool current)
