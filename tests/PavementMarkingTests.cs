@@ -120,16 +120,30 @@ namespace BelviTor.Tests
             Click(pm, "ButtonClear");
             Assert.Equal("", T("TextLocation"));
 
-            // The Locations grid follows the GPS on its own timer.
+            // The Locations grid follows the GPS on its own timer, within its fifth tick, while the
+            // sign tab beside it in frmMain is hidden and its timer runs too.
             Assert.True(F<Timer>(pm, "TimerNearBy").Enabled);
-            Fix(46.0001, -79.5);
-            Call(pm, "TimerNearBy_Tick", F<Timer>(pm, "TimerNearBy"), EventArgs.Empty);
+            var sc = new signControl { cClient = SignServer.Client };
+            var tabs = new TabControl { Dock = DockStyle.Fill };
+            tabs.TabPages.Add("Sign Inspection");
+            tabs.TabPages.Add("Pavement Markings");
+            tabs.TabPages[0].Controls.Add(sc);
+            tabs.TabPages[1].Controls.Add(pm);
+            tabs.SelectedIndex = 1;
+            host.Controls.Add(tabs);
+            Fix(46.01, -79.5);
+            for (int i = 0; i < 5; i++) Call(sc, "tmrNearBy_Tick", F<Timer>(sc, "tmrNearBy"), EventArgs.Empty);
+            for (int i = 0; i < 5; i++) Call(pm, "TimerNearBy_Tick", F<Timer>(pm, "TimerNearBy"), EventArgs.Empty);
+            Assert.Equal(Math.Round(Globe.distance(46.0, -79.5, 46.01, -79.5), 2), Convert.ToDouble(Row("GridNearBy", "Hwy 7 at Main").Cells["distance"].Value), 2);
             Row("GridNearBy", "Hwy 7 at Main").IsCurrent = true;
             DoubleClick(pm, "GridNearBy");
             Assert.Equal("Hwy 7 at Main", T("TextLocation"));
             Assert.Equal("Arterial", T("ComboStandard"));
             Assert.Equal("Edge Line", T("ComboMark1"));
             Assert.Equal("S", T("TextDir2"));
+            // Each reading is back in its own box.
+            Click(pm, "ButtonMark1");
+            Assert.Equal(new[] { "200", "", "220" }, F<FlowLayoutPanel>(pm, "FlowPanelReads").Controls.Cast<Control>().Take(3).Select(b => b.Text));
         }
 
         [Fact]
@@ -139,6 +153,8 @@ namespace BelviTor.Tests
                 Mark(1, "Edge Line", "N", new[] { "200", "210" }, "10", "Good", "Excellent"));
             Inspection("Worn Road", "Arterial", 47.1, -79.1, () =>
                 Mark(1, "Edge Line", "N", new[] { "60", "90" }, "10", "Poor", "Poor"));
+            Inspection("Middling Road", "Arterial", 47.2, -79.2, () =>
+                Mark(1, "Edge Line", "N", new[] { "200", "210" }, "10", "Fair", "Excellent"));
             Click(pm, "ButtonClear");
 
             Func<string[]> shown = () => F<RadGridView>(pm, "GridReports").Rows.Select(r => (string)r.Cells["location"].Value).ToArray();
@@ -148,6 +164,11 @@ namespace BelviTor.Tests
             Assert.Equal("Fail", Row("GridReports", "Worn Road").Cells["result"].Value);
             F<RadioButton>(pm, "RadioReportExcellent").Checked = true;
             Assert.Contains("Good Road", shown());
+            Assert.DoesNotContain("Worn Road", shown());
+            // Fair: a Fair bead rating or a class between the best and the worst.
+            F<RadioButton>(pm, "RadioReportFair").Checked = true;
+            Assert.Contains("Middling Road", shown());
+            Assert.DoesNotContain("Good Road", shown());
             Assert.DoesNotContain("Worn Road", shown());
             F<RadioButton>(pm, "RadioButtonDeficiency").Checked = true;
             Assert.DoesNotContain("Good Road", shown());

@@ -339,6 +339,17 @@ namespace BelviTor.Tests
             Assert.Equal("120.5", T("lblReadText"));
             Assert.Equal("120.5", T("ebxAvgText"));
             Assert.True(On("rbtnAcceptable"));
+
+            // Saved, shown again and saved again, the inspection keeps the device's averages.
+            Click(sc, "btnInspectSave");
+            Set("ebxSignID", "");
+            Set("ebxSignID", "S-900");
+            Assert.Equal("120.5", T("ebxAvgText"));
+            Assert.Equal("30", T("ebxAvgFace"));
+            Assert.Equal("4.02", T("ebxRatio"));
+            Set("ebxComments", "Rechecked");
+            Click(sc, "btnInspectSave");
+            Assert.Equal(1, Count("select count(*) as n from inspections where sign_id='S-900' and comments='Rechecked' and text_avg=120.5 and face_avg=30 and Ratio=4.02"));
         }
 
         [Fact]

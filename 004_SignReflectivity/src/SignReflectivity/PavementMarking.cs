@@ -404,8 +404,8 @@ namespace SignReflectivity
               try
               {
                 // newReading is cleared under the busy flag so each GPS fix causes at most one
-                // refresh. While refresh is off, readings stay pending.
-                if (signControl.lastGPS.newReading == true && GridOff == false)
+                // refresh. While refresh is off or the tab is hidden, readings stay pending.
+                if (signControl.lastGPS.newReading == true && GridOff == false && Visible)
                 {
                   signControl.lastGPS.newReading = false;
                   UpdateNearBy();
@@ -882,8 +882,8 @@ namespace SignReflectivity
                 pass = false;
                 fail = true;
               }
-              if (e_d == cpass || d_d == cpass
-               || e_d != wpass || d_d != wpass || e_d != cpass || d_d != cpass)
+              if (e_d != string.Empty && e_d != cpass && e_d != wpass
+               || d_d != string.Empty && d_d != cpass && d_d != wpass)
                 warn = true;
               if (e_d == cpass || d_d == cpass)
                 marg = true;
@@ -1824,7 +1824,7 @@ namespace SignReflectivity
               int r = 0;
               while (ok)
               {
-                Data.Sites[s].Zones[z].Marks[m].Reads[r] = sq.dfetch("value");
+                Data.Sites[s].Zones[z].Marks[m].Reads[sq.ifetch("item") - 1] = sq.dfetch("value");
 
                 ok = sq.dbSkip();
                 // At most 20 readings are read, matching Reads.Length.

@@ -1579,7 +1579,7 @@ namespace SignReflectivity
                 lblTimeDisplay.Text = DateTime.Now.ToLongTimeString();
 
                 // The grid refreshes only on every fifth tick, and only when a new GPS reading has
-                // arrived and refresh is not switched off.
+                // arrived, refresh is not switched off and the tab is shown.
                 if (++tmrCounter > 4)
                 {
                     tmrCounter = 0;
@@ -1600,7 +1600,7 @@ namespace SignReflectivity
                             lastGPS.inUse = true;
                             try
                             {
-                                if (lastGPS.newReading && !GridOff)
+                                if (lastGPS.newReading && !GridOff && Visible)
                                 {
                                     lastGPS.newReading = false;
                                     UpdateNearBy();
@@ -2670,6 +2670,8 @@ namespace SignReflectivity
         {
         lblHiddenTime.Text = hidden;
         lblLastInspect.Text = shown;
+        lblReadText.Text = String.Format( "{0:0.##}", stmt.dfetch( "text_avg" ) );
+        lblReadFace.Text = String.Format( "{0:0.##}", stmt.dfetch( "face_avg" ) );
         TextBox[] boxes = readingBoxes();
         for( int i = 0; i < boxes.Length; i++ )
           boxes[i].Text = stmt.IsNull( readingFields[i] ) ? string.Empty : String.Format( "{0:0.##}", stmt.dfetch( readingFields[i] ) );
