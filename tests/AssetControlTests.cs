@@ -357,7 +357,12 @@ namespace BelviTor.Tests
             {
                 p.Fix();
                 p.Dialogs.On("Road Condition / Action Code", PickCode(102))
-                         .On("Additional Incident Information", f => Dialogs.Click(f, "ButtonOK"))
+                         .On("Additional Incident Information", f =>
+                         {
+                             // A picture attached here goes with both rows, once each.
+                             Dialogs.Find<Button>(f, "ButtonImage").Tag = new List<Bitmap> { new Bitmap(8, 8) };
+                             Dialogs.Click(f, "ButtonOK");
+                         })
                          .On("Camera Picture", p.TakePhoto)
                          .On("Issue Note", f => { f.Controls.OfType<TextBox>().Single().Text = "slush at bridge"; Dialogs.Click(f, "btnOK"); })
                          .On("Road Condition / Action Code", PickCode(204))
@@ -376,7 +381,7 @@ namespace BelviTor.Tests
                 Assert.DoesNotContain(p.Dialogs.Seen, c => c.StartsWith("?"));
                 var rows = p.Rows("SELECT issue_id, category, comments FROM incidents ORDER BY issue_id");
                 Assert.Equal(new[] { "102 slush at bridge", "204 16:30|502" }, rows.Select(r => r["category"] + " " + r["comments"]));
-                Assert.Equal(new[] { "1", "2" }, p.Rows("SELECT issue_id FROM incident_photos ORDER BY issue_id").Select(r => r["issue_id"]));
+                Assert.Equal(new[] { "1", "1", "2", "2" }, p.Rows("SELECT issue_id FROM incident_photos ORDER BY issue_id").Select(r => r["issue_id"]));
                 var banner = p.Get<RadRotator>("radRotator1").Items.Cast<RadLabelElement>().Select(l => l.Text).ToList();
                 Assert.Equal("Road Condition: Bare and wet", banner[0]);
                 Assert.Equal("Action: Additional staff - call out", banner[1]);

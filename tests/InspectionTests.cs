@@ -205,6 +205,7 @@ namespace BelviTor.Tests
 
                 string structure = null, road = null, note = null;
                 bool defect = false;
+                Func<string> cleared = null;
                 Reopen(host, "Steel Culvert", f => f is fSpecificCulvert, f =>
                 {
                     structure = Modal.Find<TextBox>(f, "TextStructure").Text;
@@ -212,10 +213,17 @@ namespace BelviTor.Tests
                     var item = FirstItem(f);
                     defect = ((CheckBox)item[1]).Checked;
                     note = item[3].Text;
+                    // The item cleared and saved again is cleared in its row.
+                    ((CheckBox)item[1]).Checked = false;
+                    item[2].Text = item[3].Text = "";
+                    cleared = Modal.Message();
+                    Modal.Click(f, "ButtonSave");
                 });
                 Assert.Equal("C-101 Hwy 11", structure + " " + road);
                 Assert.True(defect);
                 Assert.Equal("Fully blocked", note);
+                Assert.Equal("Message", cleared());
+                Assert.Equal("91|False||", string.Join("|", Rows("SELECT * FROM inspection_culvert_item", "issue", "defect", "location", "note").Single()));
             }
         }
 
@@ -243,16 +251,24 @@ namespace BelviTor.Tests
 
                 string patrol = null, note = null;
                 bool required = false;
+                Func<string> cleared = null;
                 Reopen(host, "Patrol Yard", f => f is fSpecificYard, f =>
                 {
                     patrol = Modal.Find<TextBox>(f, "TextPatrol").Text;
                     var item = FirstItem(f);
                     required = ((CheckBox)item[1]).Checked;
                     note = item[2].Text;
+                    // The item cleared and saved again is cleared in its row.
+                    ((CheckBox)item[1]).Checked = false;
+                    item[2].Text = item[6].Text = "";
+                    cleared = Modal.Message();
+                    Modal.Click(f, "ButtonSave");
                 });
                 Assert.Equal("Patrol 4", patrol);
                 Assert.True(required);
                 Assert.Equal("Drums labelled", note);
+                Assert.Equal("Message", cleared());
+                Assert.Equal("False||", string.Join("|", Rows("SELECT required, note, init FROM inspection_yard_item", "required", "note", "init").Single()));
             }
         }
 

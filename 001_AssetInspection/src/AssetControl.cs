@@ -803,7 +803,7 @@ namespace AssetInspection
                 gpsDistToRecord = myConvert.StrToIntDef(Registration.GetConfigValue("GPSDistanceToRecord", "BelviTor.exe"), 100);
                 // Each of these three settings falls back to its default when the config value is
                 // missing or won't parse.
-                gpsDegreeToRecord = myConvert.StrToIntDef(Registration.GetConfigValue("GPSDegreeToRecord", "BelviTor.exe"), BUTTON_LEFT);
+                gpsDegreeToRecord = myConvert.StrToIntDef(Registration.GetConfigValue("GPSDegreeToRecord", "BelviTor.exe"), 20);
                 gpsTimeToRecord = myConvert.StrToIntDef(Registration.GetConfigValue("GPSTimeToRecord", "BelviTor.exe"), 300);
 
                 LoadStatusCodes();
@@ -2377,8 +2377,9 @@ namespace AssetInspection
         /// </summary>
         internal List<Bitmap> GetImages(Control ctrl)
         {
+            // A copy, so that adding to the list does not add to the list the control keeps.
             if (ctrl.Tag != null)
-                return (List<Bitmap>) ctrl.Tag;
+                return new List<Bitmap>((List<Bitmap>) ctrl.Tag);
             else
                 return new List<Bitmap>();
         }

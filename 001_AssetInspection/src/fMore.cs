@@ -193,10 +193,11 @@ namespace AssetInspection
             }
             else
             {
-                // Leaving record mode discards both captured fixes, so returning to it starts a
-                // fresh recording.
+                // Leaving record mode discards both captured fixes and their distance, so
+                // returning to it starts a fresh recording.
                 ButtonStart.Enabled = false; ButtonStart.Tag = null;
                 ButtonStop.Enabled = false; ButtonStop.Tag = null;
+                TextRecord.Text = "";
             }
             TextRecord.Enabled = (mode == MoreIssueData.LocationMode.lmSpanRecord);
         }

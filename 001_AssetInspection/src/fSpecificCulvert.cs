@@ -429,11 +429,11 @@ namespace AssetInspection
 				for (int i = 0; i < Data.Items.Count; i++)
 				{
 					// Items with no defect, no location, no remarks and no photos are not written,
-					// so untouched rows never create a database entry.
-					if (!Data.Items[i].Defect && Data.Items[i].Location.Trim().Length < 1
+					// so untouched rows never create a database entry; a row an earlier save stored
+					// is still updated, so a cleared item is cleared in the database too.
+					bool empty = !Data.Items[i].Defect && Data.Items[i].Location.Trim().Length < 1
 							&& Data.Items[i].Note.Trim().Length < 1
-							&& Data.Items[i].Images.Count == 0)
-						continue;
+							&& Data.Items[i].Images.Count == 0;
 					add = true;
 					if (!init)
 					{
@@ -445,6 +445,8 @@ namespace AssetInspection
 						if (found) add = cs.ifetch("amount") < 1;
 						cs.Clear();
 					}
+					if (add && empty)
+						continue;
 					if (add)
 					{
 						h.Add("uni_code", Data.Code);

@@ -744,8 +744,9 @@ namespace AssetInspection
                 for (int i = 0; i < this.Data.Items.Count; i++)
                 {
                     // Items with nothing entered and no images are skipped, so empty rows are
-                    // never written.
-                    if (!this.Data.Items[i].Required && this.Data.Items[i].Note.Trim().Length < 1 && this.Data.Items[i].Inspector.Trim().Length < 1 && this.Data.Items[i].Action.Trim().Length < 1 && this.Data.Items[i].Done == DateTime.MinValue && this.Data.Items[i].Initials.Trim().Length < 1 && this.Data.Items[i].Images.Count == 0) continue;
+                    // never written; a row an earlier save stored is still updated, so a cleared
+                    // item is cleared in the database too.
+                    bool empty = !this.Data.Items[i].Required && this.Data.Items[i].Note.Trim().Length < 1 && this.Data.Items[i].Inspector.Trim().Length < 1 && this.Data.Items[i].Action.Trim().Length < 1 && this.Data.Items[i].Done == DateTime.MinValue && this.Data.Items[i].Initials.Trim().Length < 1 && this.Data.Items[i].Images.Count == 0;
 
                     bok = true;
                     if (!init)
@@ -759,6 +760,7 @@ namespace AssetInspection
                         }
                         sb.Clear();
                     }
+                    if (bok && empty) continue;
 
                     if (bok)
                     {
