@@ -170,6 +170,24 @@ namespace BelviTor.Tests
                 L.Close();
             }
             Assert.True(Database.DropClientDB("OLD1"));
+
+            // Doubles of a sign_id that is already text, and not a number, are merged too.
+            Database.CreateSqlExpressDatabase(Database.getDBPath() + "patrol_OLD2.mdf");
+            L = Database.GetClientStmt("OLD2");
+            try
+            {
+                Assert.True(L.DoSQL("CREATE TABLE signs (id INT IDENTITY(1,1) PRIMARY KEY, sign_id VARCHAR(16), prev_id VARCHAR(16), mile_mark VARCHAR(32), otm VARCHAR(128), name VARCHAR(128))"));
+                Assert.True(L.DoSQL("INSERT INTO signs (sign_id, name) VALUES ('N-7', 'Stop'), ('N-7', 'Stop'), ('N-8', 'Yield')"));
+                L.Close();
+                Database.CreateClientDB("OLD2");
+                Assert.Equal("sign_id", EmptyServer.PrimaryKey(L, "signs"));
+                Assert.Equal(2, EmptyServer.Count(L, "signs"));
+            }
+            finally
+            {
+                L.Close();
+            }
+            Assert.True(Database.DropClientDB("OLD2"));
         }
 
         [Fact]

@@ -64,6 +64,21 @@ namespace BelviTor.Tests
         }
 
         [Fact]
+        public void MyDataRowReadsADateInTheFormatWhetherOrNotTheTextHasAnAmPmMarker()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("h24", typeof(string));
+            dt.Columns.Add("h12", typeof(string));
+            dt.Rows.Add("2026-05-01 13:05", "2026-05-01 01:05 PM");
+            var row = new myDataRow(dt.Rows[0]);
+            DateTime when;
+            Assert.True(row.dtfetch("h24", "yyyy-MM-dd hh:mm tt", out when));
+            Assert.Equal(new DateTime(2026, 5, 1, 13, 5, 0), when);
+            Assert.True(row.dtfetch("h12", "yyyy-MM-dd HH:mm", out when));
+            Assert.Equal(new DateTime(2026, 5, 1, 13, 5, 0), when);
+        }
+
+        [Fact]
         public void UtmConversionRoundTripsAndKeepsTheZone()
         {
             int zone = 17;
@@ -75,6 +90,12 @@ namespace BelviTor.Tests
             UTMConvert.UTMtoGeog(1, false, zone, x, y, out lat, out lon);
             Assert.Equal(43.6532, lat, 4);
             Assert.Equal(-79.3832, lon, 4);
+            // A point on the equator has northing 0 and is converted both ways.
+            UTMConvert.GeogToUTM(1, 0, -80, ref zone, out x, out y);
+            Assert.InRange(x, 611000, 612000);
+            Assert.Equal(0, y, 3);
+            UTMConvert.UTMtoGeog(1, false, zone, x, y, out lat, out lon);
+            Assert.Equal(-80, lon, 4);
         }
     }
 
@@ -88,6 +109,8 @@ namespace BelviTor.Tests
             Assert.Equal(0, Globe.direction(45, -75, 46, -75));
             Assert.Equal(90, Globe.direction(0.001, -75, 0.001, -74));
             Assert.Equal(0, Globe.direction(45, -75, 45, -75));
+            // Rounding puts the cosine sum of this point with itself just above 1.
+            Assert.Equal(0, Globe.distance(43.9, -79.5, 43.9, -79.5));
         }
 
         [Fact]

@@ -35,7 +35,7 @@ namespace NorleRio
             double Ml0Citrus;
 
             // Make sure we have some place to convert to and from...
-            if (latd != 0 && lngd != 0)
+            if (latd != 0 || lngd != 0)
             {
 
                 // Determine the Datum that the caller is requesting (convert from it).
@@ -136,7 +136,7 @@ namespace NorleRio
             double Ml0Cit;
 
             //How to do UTM convert back to geographic.
-            if (x != 0 && y != 0)
+            if (x != 0 || y != 0)
             {
                 // Determine the datum that the caller is requesting (convert from it).
                 pEarthMajorAxis = DatumEqRad[mode];

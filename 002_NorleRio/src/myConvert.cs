@@ -129,12 +129,12 @@ namespace NorleRio{
 						ff = " tt";
 						if(!fmt.Contains(ff)) ff = "tt";
 						// Without an AM/PM marker the hour must be read on the 24-hour clock.
-						fmt = fmt.Replace(ff,string.Empty).Replace("h:","H:");
+						fmt = fmt.Replace(ff,string.Empty).Replace("hh:","HH:").Replace("h:","H:");
 					}
 				} else {
 					if(hasAmPm) {
 						fmt+=" tt";
-						fmt = fmt.Replace("H:","h:");
+						fmt = fmt.Replace("HH:","hh:").Replace("H:","h:");
 					}
 				}
 				// Differing colon counts mean the text has or lacks seconds compared with the

@@ -52,10 +52,13 @@ namespace NorleRio.Library
         private static Dictionary<string, string> LoadTable(string xmlFile)
         {
             var tableDict = new Dictionary<string, string>();
-            var reader = new XmlTextReader(xmlFile);
-            reader.DtdProcessing = DtdProcessing.Ignore;
-            reader.XmlResolver = null;
-            var myFile = XElement.Load(reader);
+            XElement myFile;
+            using (var reader = new XmlTextReader(xmlFile))
+            {
+                reader.DtdProcessing = DtdProcessing.Ignore;
+                reader.XmlResolver = null;
+                myFile = XElement.Load(reader);
+            }
             foreach (var table in myFile.Elements())
             {
                 var tableName = table.Element("Table");
@@ -281,14 +284,14 @@ namespace NorleRio.Library
                         var res = L.DoSQL("select sign_id,count(*) as cnt from signs group by sign_id having count(*)>1");
                         while (res)
                         {
-                            var n = L.ifetch("sign_id");
+                            L2.Add("sid", L.ofetch("sign_id"));
                             h.Clear();
                             // Select one of doubles
-                            L2.DoSQL(String.Format("select top 1 * from signs where sign_id={0}", n));
+                            L2.DoSQL("select top 1 * from signs where sign_id=@sid");
                             foreach (var c1 in cd)
                                 h.Add(c1.Key, L2.ofetch(c1.Key));
                             // Remove both
-                            L2.DoSQL(String.Format("delete from signs where sign_id={0}", n));
+                            L2.DoSQL("delete from signs where sign_id=@sid");
                             // Re-insert one of doubles
                             L2.DoSQL(h.BuildCmd("signs", true));
                             res = L.dbSkip();

@@ -14,7 +14,8 @@ namespace NorleRio.Library
         {
             double theta = lon1 - lon2;
             double dist = Math.Sin(deg2rad(lat1)) * Math.Sin(deg2rad(lat2)) + Math.Cos(deg2rad(lat1)) * Math.Cos(deg2rad(lat2)) * Math.Cos(deg2rad(theta));
-            dist = Math.Acos(dist);
+            // Rounding can put the sum for two (nearly) equal points just above 1.
+            dist = Math.Acos(Math.Min(dist, 1));
             dist = rad2deg(dist);
             // Arc degrees times 60 gives nautical miles, times 1853.159616 gives metres per
             // nautical mile.

@@ -24,6 +24,7 @@ namespace NorleRio.Library
             {
                 DpiX = (int)graphics.DpiX;
             }
+            bitmap.Dispose();
             // For example 144 DPI gives 1.5, raised to 1.59 below; at 96 DPI it stays 1.0.
             factor = DpiX / 96.0;
             if (factor > 1.001)
