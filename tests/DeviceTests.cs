@@ -29,6 +29,16 @@ namespace BelviTor.Tests
             Assert.Equal(48.1173, fix.Latitude, 6);
             Assert.Equal(-11.516667, fix.Longitude, 6);
             Assert.Equal(84.4f, fix.Heading);
+            // A sentence for a form whose window is not made yet, or is gone, is dropped.
+            using (var form = new System.Windows.Forms.Form())
+            {
+                gps.InvokeForm = form;
+                Feed(gps, "ParseSentence", "$GPRMC,123520,A,4807.038,N,01131.000,W,022.4,084.4,230394,003.1,W*6A");
+                form.Show();
+                form.Close();
+                Feed(gps, "ParseSentence", "$GPRMC,123521,A,4807.038,N,01131.000,W,022.4,084.4,230394,003.1,W*6A");
+            }
+            Assert.Equal(new DateTime(1994, 3, 23, 12, 35, 19), fix.Time);
         }
 
         [Fact]

@@ -47,7 +47,7 @@ namespace NorleRio.Location
         {
             get
             {
-                return serialPort.PortName;
+                return serialPort != null ? serialPort.PortName : string.Empty;
             }
         }
 
@@ -142,7 +142,7 @@ namespace NorleRio.Location
                         DateTime date;
                         // The date sets Time at midnight and the time of day is then added to it,
                         // so the date must be parsed first. If the date fails, the time is added
-                        // to whatever Time already held.
+                        // to the date Time already held.
                         if (DateTime.TryParseExact(paramArray[9], "ddMMyy",
                             null, System.Globalization.DateTimeStyles.AllowLeadingWhite |
                             System.Globalization.DateTimeStyles.AllowTrailingWhite |
@@ -150,6 +150,8 @@ namespace NorleRio.Location
                             System.Globalization.DateTimeStyles.AllowInnerWhite,
                             out date))
                             position.Time = date;
+                        else
+                            position.Time = position.Time.Date;
                         if (paramArray[1].Length >= 6)
                         {
                             if (DateTime.TryParseExact(paramArray[1].Substring(0, 6),
@@ -208,9 +210,11 @@ namespace NorleRio.Location
                         if (mForm != null)
                         {
                             // BeginInvoke queues the event on the form's thread without waiting.
-                            // If the form is disposing, this fix is dropped.
+                            // If the form is disposing, disposed or has no window yet, this fix
+                            // is dropped.
                             if (!mForm.Disposing)
-                                mForm.BeginInvoke(LocationChanged, new object[] { this, LCE });
+                                try { mForm.BeginInvoke(LocationChanged, new object[] { this, LCE }); }
+                                catch (InvalidOperationException) { }
                         }
                         else
                             LocationChanged(this, LCE);
