@@ -143,6 +143,15 @@ namespace BelviTor.Tests
             // Each reading is back in its own box.
             Click(pm, "ButtonMark1");
             Assert.Equal(new[] { "200", "", "220" }, F<FlowLayoutPanel>(pm, "FlowPanelReads").Controls.Cast<Control>().Take(3).Select(b => b.Text));
+            Click(pm, "ButtonBack");
+
+            // A slot given another type keeps no row or reading under its old type.
+            Select("ComboMark2", "Stop Bar");
+            Press("Message", "btnOK");
+            Click(pm, "ButtonSave");
+            const string marks = " m join marking_location l on m.loc_code=l.uni_code and m.loc_date=l.date where l.location='Hwy 7 at Main' and m.mark=";
+            Assert.Equal(0, Count("select count(*) as n from marking_mark" + marks + "'CL'") + Count("select count(*) as n from marking_reading" + marks + "'CL'"));
+            Assert.Equal(2, Count("select count(*) as n from marking_mark" + marks + "'SB'"));
         }
 
         [Fact]

@@ -491,10 +491,9 @@ namespace SignReflectivity
 
           export.HTMLCellFormatting   += ExportPDF_HTMLCellFormatting;
 
-          // Only the random name from a temp file is reused, to make the PDF name unique. The temp
-          // file itself stays in the temp folder.
+          // A random file name, without creating a file, makes the PDF name unique.
           string fullPath =
-            path + Path.GetFileNameWithoutExtension(Path.GetTempFileName()) + ".pdf";
+            path + Path.GetFileNameWithoutExtension(Path.GetRandomFileName()) + ".pdf";
 
           // The enlarged row heights apply only for the export. The finally block restores them
           // even when the export throws.
@@ -1574,6 +1573,27 @@ namespace SignReflectivity
                 ok = cb;
               sp.Clear();
               sq.Clear();
+
+              // Mark rows are keyed by type: the rows, with their readings, of a type that no
+              // slot holds now (a slot's type changed or cleared) go.
+              if (!init)
+              {
+                string[] held = new string[Data.Sites[i].Zones[z].Marks.Length];
+                for (int m = 0; m < held.Length; m++)
+                {
+                  held[m] = "@mark" + m;
+                  sq.Add("mark" + m, Data.Sites[i].Zones[z].Marks[m].Type);
+                }
+                pr = "site = @sitex AND zone = @zonex AND mark NOT IN (" + string.Join(", ", held) + ")";
+                sq.Add("codex", Data.Code);
+                sq.Add("datex", Data.Date);
+                sq.Add("sitex", Data.Sites[i].Code);
+                sq.Add("zonex", (z + 1));
+                cb = sq.DoSQL("DELETE FROM marking_reading" + wh.Replace("sss", pr)) && sq.DoSQL("DELETE FROM marking_mark" + wh.Replace("sss", pr));
+                if (ok)
+                  ok = cb;
+                sq.Clear();
+              }
 
               for (int m = 0; m < Data.Sites[i].Zones[z].Marks.Length; m++)
               {

@@ -1413,7 +1413,7 @@ namespace SignReflectivity
 
                 case "DateTime":
                     Result = new GridViewDateTimeColumn();
-                    Result.FormatString = "{0:YYYY-MM-DD}";
+                    Result.FormatString = "{0:yyyy-MM-dd}";
                     Result.TextAlignment = ContentAlignment.MiddleRight;
                     break;
 
@@ -1540,7 +1540,7 @@ namespace SignReflectivity
                             case "sign":
                                 Image img = null;
                                 string file = nameToImage(MasterStmt, stmt.fetch("name"));
-                                if (file != String.Empty) img = Library.LibFuncs.ResizeImage(Image.FromFile(file), 24, 24, false);
+                                if (file != String.Empty) using (Image full = Image.FromFile(file)) img = Library.LibFuncs.ResizeImage(full, 24, 24, false);
                                 row.Add(img);
                                 add = false;
                                 break;
@@ -1660,9 +1660,9 @@ namespace SignReflectivity
                         exportToPDF.PdfExportSettings.PageWidth = 280;
                         exportToPDF.TableBorderThickness = 0;
                         exportToPDF.HTMLCellFormatting += new HTMLCellFormattingEventHandler(exportPDF_HTMLCellFormatting);
-                        // A temp file name supplies a unique base name; the export is written
+                        // A random file name supplies a unique base name; the export is written
                         // under Reports with its own extension.
-                        string path = reportPath + System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetTempFileName()) + ".pdf";
+                        string path = reportPath + System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetRandomFileName()) + ".pdf";
                         // The first column is hidden and the row heights are fixed only while
                         // exporting, then restored even if the export fails.
                         gridReports.Columns[0].IsVisible = false;
@@ -1708,7 +1708,7 @@ namespace SignReflectivity
                     {
                         excelExporter.SheetName = PrintTitle;
                         excelExporter.FileExtension = "xml";
-                        string xlspath = path + System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetTempFileName()) + ".xml";
+                        string xlspath = path + System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetRandomFileName()) + ".xml";
                         gridReports.Columns[0].IsVisible = false;
                         int rHeight = gridReports.TableElement.RowHeight;
                         gridReports.TableElement.RowHeight = 24;
@@ -1862,7 +1862,7 @@ namespace SignReflectivity
                                     // row keeps one cell per column.
                                     Image img = null;
                                     string sfil = nameToImage(stmtxx, stmt.fetch("name"));
-                                    if (sfil != string.Empty) img = LibFuncs.ResizeImage(Image.FromFile(sfil), 24, 24, false);
+                                    if (sfil != string.Empty) using (Image full = Image.FromFile(sfil)) img = LibFuncs.ResizeImage(full, 24, 24, false);
                                     row.Add(img);
                                     bovrpop = false;
                                     break;
