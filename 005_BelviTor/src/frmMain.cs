@@ -383,9 +383,8 @@ namespace BelviTor
                     }
                     try
                     {
-                        FileStream stream = new FileStream (Path.ChangeExtension (fileName, ".tmp"), FileMode.Append, FileAccess.Write);
-                        stream.Write (buffer, 0, nBytes);
-                        stream.Close ();
+                        using(FileStream stream = new FileStream (Path.ChangeExtension (fileName, ".tmp"), FileMode.Append, FileAccess.Write))
+                            stream.Write (buffer, 0, nBytes);
                     }
                     catch(Exception ex)
                     {
