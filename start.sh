@@ -5,6 +5,6 @@
 # identity, not a licence key.
 set -e
 cd "$(dirname "$0")"
-dotnet build 005_BelviTor/BelviTor.csproj -v q -nologo
+dotnet build BelviTor/BelviTor.csproj -v q -nologo
 csharp -e 'Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Cryptography").SetValue("MachineGuid", System.IO.File.ReadAllText("/etc/machine-id").Trim());'
-MONO_IOMAP=all exec mono 005_BelviTor/bin/Debug/net48/BelviTor.exe
+MONO_IOMAP=all exec mono BelviTor/bin/Debug/net48/BelviTor.exe
