@@ -201,24 +201,24 @@ namespace BelviTor
             assetControl.GPSLocation_LocationChanged (sender, e);
             if(tabControl.SelectedTab == tabAdmin)
             {
-                String w;
+                String spinner;
                 switch(ctr++)
                 {
                     case 0:
-                    w = "/";
+                    spinner = "/";
                     break;
                     case 1:
-                    w = "-";
+                    spinner = "-";
                     break;
                     case 2:
-                    w = "\\";
+                    spinner = "\\";
                     break;
                     default:
-                    w = "|";
+                    spinner = "|";
                     ctr = 0;
                     break;
                 }
-                lblGPSReadings.Text = string.Format ("{3}   {0:F6},{1:F6}   {2:yyyy-MM-dd HH:mm:ss.fff}  {4}", e.Position.Latitude, e.Position.Longitude, e.Position.Time, e.Position.IsValid ? "Valid" : "Invalid", w);
+                lblGPSReadings.Text = string.Format ("{3}   {0:F6},{1:F6}   {2:yyyy-MM-dd HH:mm:ss.fff}  {4}", e.Position.Latitude, e.Position.Longitude, e.Position.Time, e.Position.IsValid ? "Valid" : "Invalid", spinner);
                 Application.DoEvents ();
             }
         }
@@ -705,9 +705,7 @@ namespace BelviTor
         {
             try
             {
-                var vec = mySerialPort.myGetSerialPortNames ();
-                List<String> sList = new List<string> (vec);
-                lstAllPorts.DataSource = sList;
+                lstAllPorts.DataSource = new List<String> (mySerialPort.myGetSerialPortNames ());
             }
             catch
             {
@@ -720,24 +718,24 @@ namespace BelviTor
             {
                 String[] portList = mySerialPort.GetSerialPortNames ();
                 Cursor.Current = Cursors.WaitCursor;
-                List<String> ports = new List<string>();
-                ports.Add (NO_PORT);
+                List<String> gpsPorts = new List<string>();
+                gpsPorts.Add (NO_PORT);
                 foreach(String s in portList)
-                    ports.Add (s.Replace ("w", String.Empty));
-                lstGPSPort.DataSource = ports;
+                    gpsPorts.Add (s.Replace ("w", String.Empty));
+                lstGPSPort.DataSource = gpsPorts;
 
-                List<String> ports1 = new List<string> ();
-                ports1.Add (NO_PORT);
+                List<String> reflectPorts = new List<string> ();
+                reflectPorts.Add (NO_PORT);
                 foreach(String s in portList)
-                    ports1.Add (s.Replace ("w", String.Empty));
-                lstReflectPort.DataSource = ports1;
+                    reflectPorts.Add (s.Replace ("w", String.Empty));
+                lstReflectPort.DataSource = reflectPorts;
 
-                String gpsPort = "COM0";
-                Configuration config = Registration.GetConfigValue ("GPS_COMM", ref gpsPort, "BelviTor.exe");
-                lstGPSPort.SelectedIndex = ports.IndexOf (gpsPort);
+                String port = "COM0";
+                Registration.GetConfigValue ("GPS_COMM", ref port, "BelviTor.exe");
+                lstGPSPort.SelectedIndex = gpsPorts.IndexOf (port);
 
-                config = Registration.GetConfigValue ("REFLECT_COMM", ref gpsPort, "BelviTor.exe");
-                lstReflectPort.SelectedIndex = ports1.IndexOf (gpsPort);
+                Registration.GetConfigValue ("REFLECT_COMM", ref port, "BelviTor.exe");
+                lstReflectPort.SelectedIndex = reflectPorts.IndexOf (port);
                 Cursor.Current = Cursors.Default;
             }
             finally
