@@ -2150,8 +2150,7 @@ namespace AssetInspection
         private bool UpdateStatus(string issueId)
         {
             bool isOk = false;
-            string cli = cClient;
-            SqlStmt qry = Database.GetClientStmt(cli);
+            SqlStmt qry = Database.GetClientStmt(cClient);
             try
             {
                 SqlHelper hlp = new SqlHelper();
@@ -2173,8 +2172,7 @@ namespace AssetInspection
         private bool SaveIncidentUpdate(string issueId)
         {
             bool isOk = false;
-            string cli = cClient;
-            SqlStmt qry = Database.GetClientStmt(cli);
+            SqlStmt qry = Database.GetClientStmt(cClient);
 
             // Update rows are dated by the latest GPS time, not the snapshot time.
             DateTime dtm = LastGPS.satTime;
@@ -2405,19 +2403,16 @@ namespace AssetInspection
         /// </summary>
         internal byte[] ConvertImage(Bitmap image)
         {
-            byte[] strm;
             System.IO.MemoryStream mStream = new System.IO.MemoryStream();
             image.Save(mStream, System.Drawing.Imaging.ImageFormat.Png);
-            strm = mStream.ToArray();
 
-            return strm;
+            return mStream.ToArray();
         }
 
         private bool SaveImages(int issue, DateTime date, List<Bitmap> images)
         {
             bool isOk = false;
-            string cli = cClient;
-            SqlStmt qry = Database.GetClientStmt(cli);
+            SqlStmt qry = Database.GetClientStmt(cClient);
             try
             {
 
@@ -2482,7 +2477,7 @@ namespace AssetInspection
             ref SqlHelper query, ref MoreIssueData data, out Location[] points)
         {
             points = null;
-            double station, offset;
+            double slatitude, slongitude;
             double elatitude, elongitude;
 
             elatitude = 0;
@@ -2492,10 +2487,10 @@ namespace AssetInspection
             if (data.Position == MoreIssueData.LocationMode.lmBack)
             {
                 if (!fMore.GetNotePosition(cClient, vehicleId, date, latitude, longitude,
-                                        data.DistanceFr, out station, out offset))
+                                        data.DistanceFr, out slatitude, out slongitude))
                 {
-                    station = PrevGPS.Latitude;
-                    offset = PrevGPS.Longitude;
+                    slatitude = PrevGPS.Latitude;
+                    slongitude = PrevGPS.Longitude;
                 }
             }
             else if (data.Position == MoreIssueData.LocationMode.lmSpan)
@@ -2508,15 +2503,15 @@ namespace AssetInspection
                     // position and the last point gives the end position written to elatitude and
                     // elongitude; SaveSpanPoints later stores them in this same reversed order.
                     Array.Reverse(points);
-                    station = points[0].Latitude;
-                    offset = points[0].Longitude;
+                    slatitude = points[0].Latitude;
+                    slongitude = points[0].Longitude;
                     elatitude = points[points.Length-1].Latitude;
                     elongitude = points[points.Length-1].Longitude;
                 }
                 else
                 {
-                    station = latitude;
-                    offset = longitude;
+                    slatitude = latitude;
+                    slongitude = longitude;
                 }
             }
             else if (data.Position == MoreIssueData.LocationMode.lmSpanRecord)
@@ -2527,8 +2522,8 @@ namespace AssetInspection
                 {
                     int recordDist;
                     fMore.GetSpanPosition(cClient, vehicleId, data.RecordStart, data.RecordStop, out recordDist, out points);
-                    station = data.RecordStart.Latitude;
-                    offset = data.RecordStart.Longitude;
+                    slatitude = data.RecordStart.Latitude;
+                    slongitude = data.RecordStart.Longitude;
                     elatitude = data.RecordStop.Latitude;
                     elongitude = data.RecordStop.Longitude;
                     data.DistanceFr = 0;
@@ -2536,8 +2531,8 @@ namespace AssetInspection
                 }
                 else
                 {
-                    station = PrevGPS.Latitude;
-                    offset = PrevGPS.Longitude;
+                    slatitude = PrevGPS.Latitude;
+                    slongitude = PrevGPS.Longitude;
                     if (data.RecordStart != null)
                     {
                         elatitude = data.RecordStart.Latitude;
@@ -2549,12 +2544,12 @@ namespace AssetInspection
             }
             else
             {
-                station = latitude;
-                offset = longitude;
+                slatitude = latitude;
+                slongitude = longitude;
             }
 
-            query.Add("latitude", station);
-            query.Add("longitude", offset);
+            query.Add("latitude", slatitude);
+            query.Add("longitude", slongitude);
             query.Add("elatitude", elatitude);
             query.Add("elongitude", elongitude);
             query.Add("olatitude", latitude);
@@ -2596,8 +2591,7 @@ namespace AssetInspection
                 return points.Length == 2;
 
             bool isOk = false;
-            string cli = cClient;
-            SqlStmt qry = Database.GetClientStmt(cli);
+            SqlStmt qry = Database.GetClientStmt(cClient);
             try
             {
 
