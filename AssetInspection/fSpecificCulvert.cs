@@ -197,11 +197,11 @@ namespace AssetInspection
 						horz += sizes[i];
 					}
 					vert += l.Height;
-					foreach (System.Collections.Generic.KeyValuePair<int, string> i in p.Items)
+					foreach (System.Collections.Generic.KeyValuePair<int, string> item in p.Items)
 					{
-						int key = i.Key;
+						int key = item.Key;
 						horz = 0;
-						l = QuickLabel(baseF, false, vert, horz, sizes[0] - 2, i.Value);
+						l = QuickLabel(baseF, false, vert, horz, sizes[0] - 2, item.Value);
 						l.DoubleClick += new EventHandler(LabelItem_DoubleClick);
 						pp.Controls.Add(l);
 						horz += sizes[0];
@@ -292,13 +292,13 @@ namespace AssetInspection
 							// remainder recovers the key; e.g. checkbox tag 10042 gives 42. Item
 							// keys must stay below TagX or they collide.
 							key = key % TagX;
-							ItemData j = new ItemData();
-							j.Code = key;
-							j.Defect = ((CheckBox)p.Controls[i]).Checked;
-							j.Location = ((TextBox)p.Controls[i + 1]).Text;
-							j.Note = ((TextBox)p.Controls[i + 2]).Text;
-							j.Images = Source.GetImages((Label)p.Controls[i - 1]);
-							Data.Items.Add(j);
+							ItemData item = new ItemData();
+							item.Code = key;
+							item.Defect = ((CheckBox)p.Controls[i]).Checked;
+							item.Location = ((TextBox)p.Controls[i + 1]).Text;
+							item.Note = ((TextBox)p.Controls[i + 2]).Text;
+							item.Images = Source.GetImages((Label)p.Controls[i - 1]);
+							Data.Items.Add(item);
 						}
 				}
 		}
@@ -332,13 +332,13 @@ namespace AssetInspection
 							key = key % TagX;
 							// Items not stored in the record come back as a blank entry, clearing
 							// the row.
-							ItemData j = FindItem(key);
-							if (j == null)
-								j = new ItemData();
-							((CheckBox)p.Controls[i]).Checked = j.Defect;
-							((TextBox)p.Controls[i + 1]).Text = j.Location;
-							((TextBox)p.Controls[i + 2]).Text = j.Note;
-							((Label)p.Controls[i - 1]).Tag = j.Images;
+							ItemData item = FindItem(key);
+							if (item == null)
+								item = new ItemData();
+							((CheckBox)p.Controls[i]).Checked = item.Defect;
+							((TextBox)p.Controls[i + 1]).Text = item.Location;
+							((TextBox)p.Controls[i + 2]).Text = item.Note;
+							((Label)p.Controls[i - 1]).Tag = item.Images;
 						}
 				}
 		}
@@ -535,13 +535,13 @@ namespace AssetInspection
 				st = cs.DoSQL(sql);
 				while (st)
 				{
-					ItemData p = new ItemData();
-					p.Code = cs.ifetch( "issue" );
-					p.Defect = cs.tfetch( "defect" );
-					p.Location = cs.fetch( "location" );
-					p.Note = cs.fetch("note");
-					Main.InspectionsControl.LoadImages(code, date, p.Code, ref p.Images);
-					Data.Items.Add(p);
+					ItemData item = new ItemData();
+					item.Code = cs.ifetch( "issue" );
+					item.Defect = cs.tfetch( "defect" );
+					item.Location = cs.fetch( "location" );
+					item.Note = cs.fetch("note");
+					Main.InspectionsControl.LoadImages(code, date, item.Code, ref item.Images);
+					Data.Items.Add(item);
 					st = cs.dbSkip();
 				}
 			}

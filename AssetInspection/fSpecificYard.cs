@@ -234,7 +234,7 @@ namespace AssetInspection
 
         private void fSpecificYard_Load(object sender, EventArgs e)
         {
-            Common.LoadForm(2, out this.FormDetails);
+            Common.LoadForm((int)SpecificContol.Category.Yard, out this.FormDetails);
             this.PrepareDetail();
 
             DateTime d = DateTime.Now;
@@ -692,7 +692,7 @@ namespace AssetInspection
             this.Error = "";
             bool success = false;
 
-            String wherestr="", stmt;
+            String wherestr="", sql;
             bool b, bok;
 
             NorleRio.SqlStmt sb = NorleRio.Library.Database.GetClientStmt(Client);
@@ -704,9 +704,9 @@ namespace AssetInspection
                 bok = true;
                 if (!init)
                 {
-                    stmt = "SELECT COUNT(*) AS amount FROM inspection_yard" + wherestr;
+                    sql = "SELECT COUNT(*) AS amount FROM inspection_yard" + wherestr;
                     sb.Add("codex", this.Data.Code); sb.Add("datex", this.Data.Date);
-                    b = sb.DoSQL(stmt);
+                    b = sb.DoSQL(sql);
                     if (b)
                     {
                         bok = sb.ifetch("amount") < 1;
@@ -730,12 +730,12 @@ namespace AssetInspection
                 sh.Add("patrol", this.Data.Patrol);
                 sh.Add("copy", this.Data.Copy);
 
-                stmt = sh.BuildCmd("inspection_yard", bok);
-                if (!bok) stmt += wherestr;
+                sql = sh.BuildCmd("inspection_yard", bok);
+                if (!bok) sql += wherestr;
 
                 // The overall result starts from the header statement. Item statements can only
                 // turn it to false.
-                success = b = sb.DoSQL(stmt);
+                success = b = sb.DoSQL(sql);
                 sh.Clear();
                 sb.Clear();
 
@@ -751,9 +751,9 @@ namespace AssetInspection
                     bok = true;
                     if (!init)
                     {
-                        stmt = "SELECT COUNT(*) AS amount FROM inspection_yard_item" + wherestr;
+                        sql = "SELECT COUNT(*) AS amount FROM inspection_yard_item" + wherestr;
                         sb.Add("codex", this.Data.Code); sb.Add("datex", this.Data.Date); sb.Add("issux", this.Data.Items[i].Code);
-                        b = sb.DoSQL(stmt);
+                        b = sb.DoSQL(sql);
                         if (b)
                         {
                             bok = sb.ifetch("amount") < 1;
@@ -779,10 +779,10 @@ namespace AssetInspection
                     sh.Add("done", this.Data.Items[i].Done);
                     sh.Add("init", this.Data.Items[i].Initials);
 
-                    stmt = sh.BuildCmd("inspection_yard_item", bok);
-                    if (!bok) stmt += wherestr;
+                    sql = sh.BuildCmd("inspection_yard_item", bok);
+                    if (!bok) sql += wherestr;
 
-                    b = sb.DoSQL(stmt);
+                    b = sb.DoSQL(sql);
                     if (success) success = b;
                     sh.Clear();
                     sb.Clear();
@@ -820,14 +820,14 @@ namespace AssetInspection
         private bool LoadData(int code, DateTime date)
         {
             bool b;
-            String stmt;
+            String sql;
 
             NorleRio.SqlStmt sb = NorleRio.Library.Database.GetClientStmt(Client);
             try
             {
-                stmt = "SELECT * FROM inspection_yard WHERE uni_code = @code AND date = @date";
+                sql = "SELECT * FROM inspection_yard WHERE uni_code = @code AND date = @date";
                 sb.Add("code", code); sb.Add("date", date);
-                b = sb.DoSQL(stmt);
+                b = sb.DoSQL(sql);
                 if (b)
                 {
                     this.Data = new YardData();
@@ -842,9 +842,9 @@ namespace AssetInspection
                 }
                 sb.Clear();
 
-                stmt = "SELECT * FROM inspection_yard_item WHERE uni_code = @code AND date = @date ORDER BY issue";
+                sql = "SELECT * FROM inspection_yard_item WHERE uni_code = @code AND date = @date ORDER BY issue";
                 sb.Add("code", code); sb.Add("date", date);
-                b = sb.DoSQL(stmt);
+                b = sb.DoSQL(sql);
                 // dbSkip moves to the next row and returns false after the last one.
                 while (b)
                 {
