@@ -88,7 +88,7 @@ namespace AssetInspection
       // The captured frame comes in upside down; rotating 180 degrees and flipping on X leaves a
       // vertical flip only.
       b.RotateFlip(RotateFlipType.Rotate180FlipX);
-      PicBoxSnapShot.Image = (Image)b;
+      PicBoxSnapShot.Image = b;
       Location l;
       Source.GetCurrentGPS(out l);
       // The GPS position is stored on the image Tag so it travels with the bitmap into Pictures.
@@ -128,7 +128,7 @@ namespace AssetInspection
       {
         PictureWait(true);
         Bitmap b = new Bitmap(fName);
-        PicBoxSnapShot.Image = (Image)b;
+        PicBoxSnapShot.Image = b;
         Location l;
         Source.GetCurrentGPS(out l);
         PicBoxSnapShot.Image.Tag = l;
@@ -161,9 +161,9 @@ namespace AssetInspection
       config.Save(ConfigurationSaveMode.Modified);
     }
 
-    private void PictureWait(bool enable)
+    private void PictureWait(bool wait)
     {
-      if (enable)
+      if (wait)
       {
         Cursor.Current = Cursors.WaitCursor;
         if (cam != null)
