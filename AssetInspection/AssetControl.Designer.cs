@@ -853,7 +853,7 @@ namespace AssetInspection
 			LabelPTo.Location = new Point(22, 58);
 			LabelPTo.Margin = new Padding(8, 0, 8, 0);
 			LabelPTo.Name = "LabelPTo";
-			LabelPTo.Size = new Size(29, BUTTON_LEFT);
+			LabelPTo.Size = new Size(29, 20);
 			LabelPTo.TabIndex = 28;
 			LabelPTo.Text = "To";
 			// DatePTo
@@ -871,7 +871,7 @@ namespace AssetInspection
 			LabelPFromDate.Location = new Point(8, 25);
 			LabelPFromDate.Margin = new Padding(8, 0, 8, 0);
 			LabelPFromDate.Name = "LabelPFromDate";
-			LabelPFromDate.Size = new Size(50, BUTTON_LEFT);
+			LabelPFromDate.Size = new Size(50, 20);
 			LabelPFromDate.TabIndex = 26;
 			LabelPFromDate.Text = "From";
 			// DatePFrom
@@ -979,7 +979,7 @@ namespace AssetInspection
 			LabelALaneNotes.AutoSize = true;
 			LabelALaneNotes.Location = new Point(24, 192);
 			LabelALaneNotes.Name = "LabelALaneNotes";
-			LabelALaneNotes.Size = new Size(51, BUTTON_LEFT);
+			LabelALaneNotes.Size = new Size(51, 20);
 			LabelALaneNotes.TabIndex = 3;
 			LabelALaneNotes.Text = "Notes";
 			// TextALaNotes
@@ -2192,7 +2192,6 @@ namespace AssetInspection
             this.CheckAMarLEdgeLines.Name = "CheckAMarLEdgeLines";
         }
 
-        #region -- Part 3 --
         
         private void InitializeComponentPart3()
         {
@@ -3357,7 +3356,6 @@ namespace AssetInspection
             this.TabBeaverDams.Name = "TabBeaverDams";
             this.TabBeaverDams.Padding = new System.Windows.Forms.Padding(3);
         }
-        #endregion
 
 		private void InitializeComponentPart4()
 		{
@@ -3413,7 +3411,7 @@ namespace AssetInspection
 			this.LabelABDNote.AutoSize = true;
 			this.LabelABDNote.Location = new System.Drawing.Point(24, 192);
 			this.LabelABDNote.Name = "LabelABDNote";
-			this.LabelABDNote.Size = new System.Drawing.Size(51, BUTTON_LEFT);
+			this.LabelABDNote.Size = new System.Drawing.Size(51, 20);
 			this.LabelABDNote.TabIndex = 3;
 			this.LabelABDNote.Text = "Notes";
 			// 
@@ -3433,7 +3431,7 @@ namespace AssetInspection
 			this.LabelABeaverDams.Location = new System.Drawing.Point(24, 16);
 			this.LabelABeaverDams.Margin = new System.Windows.Forms.Padding(8, 0, 8, 0);
 			this.LabelABeaverDams.Name = "LabelABeaverDams";
-			this.LabelABeaverDams.Size = new System.Drawing.Size(116, BUTTON_LEFT);
+			this.LabelABeaverDams.Size = new System.Drawing.Size(116, 20);
 			this.LabelABeaverDams.TabIndex = 0;
 			this.LabelABeaverDams.Text = "Beaver Dams";
 			// 
@@ -3576,7 +3574,7 @@ namespace AssetInspection
 			this.LabelAVegNote.AutoSize = true;
 			this.LabelAVegNote.Location = new System.Drawing.Point(24, 192);
 			this.LabelAVegNote.Name = "LabelAVegNote";
-			this.LabelAVegNote.Size = new System.Drawing.Size(51, BUTTON_LEFT);
+			this.LabelAVegNote.Size = new System.Drawing.Size(51, 20);
 			this.LabelAVegNote.TabIndex = 3;
 			this.LabelAVegNote.Text = "Notes";
 			// 
@@ -3596,7 +3594,7 @@ namespace AssetInspection
 			this.LabelAVegetation.Location = new System.Drawing.Point(24, 16);
 			this.LabelAVegetation.Margin = new System.Windows.Forms.Padding(8, 0, 8, 0);
 			this.LabelAVegetation.Name = "LabelAVegetation";
-			this.LabelAVegetation.Size = new System.Drawing.Size(97, BUTTON_LEFT);
+			this.LabelAVegetation.Size = new System.Drawing.Size(97, 20);
 			this.LabelAVegetation.TabIndex = 0;
 			this.LabelAVegetation.Text = "Vegetation";
 			// 
@@ -3798,7 +3796,7 @@ namespace AssetInspection
 			this.LabelAFenBNote.AutoSize = true;
 			this.LabelAFenBNote.Location = new System.Drawing.Point(24, 192);
 			this.LabelAFenBNote.Name = "LabelAFenBNote";
-			this.LabelAFenBNote.Size = new System.Drawing.Size(51, BUTTON_LEFT);
+			this.LabelAFenBNote.Size = new System.Drawing.Size(51, 20);
 			this.LabelAFenBNote.TabIndex = 3;
 			this.LabelAFenBNote.Text = "Notes";
 			// 
@@ -3818,7 +3816,7 @@ namespace AssetInspection
 			this.LabelAFencesAndB.Location = new System.Drawing.Point(24, 16);
 			this.LabelAFencesAndB.Margin = new System.Windows.Forms.Padding(8, 0, 8, 0);
 			this.LabelAFencesAndB.Name = "LabelAFencesAndB";
-			this.LabelAFencesAndB.Size = new System.Drawing.Size(171, BUTTON_LEFT);
+			this.LabelAFencesAndB.Size = new System.Drawing.Size(171, 20);
 			this.LabelAFencesAndB.TabIndex = 0;
 			this.LabelAFencesAndB.Text = "Fences and Barriers";
 			// 
@@ -4005,7 +4003,7 @@ namespace AssetInspection
 			this.LabelAElectPlNote.AutoSize = true;
 			this.LabelAElectPlNote.Location = new System.Drawing.Point(24, 344);
 			this.LabelAElectPlNote.Name = "LabelAElectPlNote";
-			this.LabelAElectPlNote.Size = new System.Drawing.Size(51, BUTTON_LEFT);
+			this.LabelAElectPlNote.Size = new System.Drawing.Size(51, 20);
 			this.LabelAElectPlNote.TabIndex = 3;
 			this.LabelAElectPlNote.Text = "Notes";
 			// 
@@ -4025,7 +4023,7 @@ namespace AssetInspection
 			this.LabelAElecPlant.Location = new System.Drawing.Point(24, 16);
 			this.LabelAElecPlant.Margin = new System.Windows.Forms.Padding(8, 0, 8, 0);
 			this.LabelAElecPlant.Name = "LabelAElecPlant";
-			this.LabelAElecPlant.Size = new System.Drawing.Size(129, BUTTON_LEFT);
+			this.LabelAElecPlant.Size = new System.Drawing.Size(129, 20);
 			this.LabelAElecPlant.TabIndex = 0;
 			this.LabelAElecPlant.Text = "Electrical Plant";
 			// 
@@ -4328,7 +4326,7 @@ namespace AssetInspection
 			this.LabelADebNote.AutoSize = true;
 			this.LabelADebNote.Location = new System.Drawing.Point(24, 192);
 			this.LabelADebNote.Name = "LabelADebNote";
-			this.LabelADebNote.Size = new System.Drawing.Size(51, BUTTON_LEFT);
+			this.LabelADebNote.Size = new System.Drawing.Size(51, 20);
 			this.LabelADebNote.TabIndex = 3;
 			this.LabelADebNote.Text = "Notes";
 			// 
@@ -4348,7 +4346,7 @@ namespace AssetInspection
 			this.LabelADebris.Location = new System.Drawing.Point(24, 16);
 			this.LabelADebris.Margin = new System.Windows.Forms.Padding(8, 0, 8, 0);
 			this.LabelADebris.Name = "LabelADebris";
-			this.LabelADebris.Size = new System.Drawing.Size(61, BUTTON_LEFT);
+			this.LabelADebris.Size = new System.Drawing.Size(61, 20);
 			this.LabelADebris.TabIndex = 0;
 			this.LabelADebris.Text = "Debris";
 			// 
@@ -4520,7 +4518,7 @@ namespace AssetInspection
 			this.LabelASignsNote.AutoSize = true;
 			this.LabelASignsNote.Location = new System.Drawing.Point(24, 192);
 			this.LabelASignsNote.Name = "LabelASignsNote";
-			this.LabelASignsNote.Size = new System.Drawing.Size(51, BUTTON_LEFT);
+			this.LabelASignsNote.Size = new System.Drawing.Size(51, 20);
 		}
 
         /// <summary>
@@ -4543,7 +4541,7 @@ namespace AssetInspection
             this.LabelASigns.Location = new System.Drawing.Point(24, 16);
             this.LabelASigns.Margin = new System.Windows.Forms.Padding(8, 0, 8, 0);
             this.LabelASigns.Name = "LabelASigns";
-            this.LabelASigns.Size = new System.Drawing.Size(54, BUTTON_LEFT);
+            this.LabelASigns.Size = new System.Drawing.Size(54, 20);
             this.LabelASigns.TabIndex = 0;
             this.LabelASigns.Text = "Signs";
             this.ButtonASignsBack.Location = new System.Drawing.Point(624, 32);
@@ -4699,7 +4697,7 @@ namespace AssetInspection
             this.LabelAGrafNote.AutoSize = true;
             this.LabelAGrafNote.Location = new System.Drawing.Point(24, 192);
             this.LabelAGrafNote.Name = "LabelAGrafNote";
-            this.LabelAGrafNote.Size = new System.Drawing.Size(51, BUTTON_LEFT);
+            this.LabelAGrafNote.Size = new System.Drawing.Size(51, 20);
             this.LabelAGrafNote.TabIndex = 3;
             this.LabelAGrafNote.Text = "Notes";
             this.TextAGrafNote.Location = new System.Drawing.Point(24, 216);
@@ -4713,7 +4711,7 @@ namespace AssetInspection
             this.LabelAGraffiti.Location = new System.Drawing.Point(24, 16);
             this.LabelAGraffiti.Margin = new System.Windows.Forms.Padding(8, 0, 8, 0);
             this.LabelAGraffiti.Name = "LabelAGraffiti";
-            this.LabelAGraffiti.Size = new System.Drawing.Size(65, BUTTON_LEFT);
+            this.LabelAGraffiti.Size = new System.Drawing.Size(65, 20);
             this.LabelAGraffiti.TabIndex = 0;
             this.LabelAGraffiti.Text = "Graffiti";
             this.ButtonAGraffitiBack.Location = new System.Drawing.Point(624, 32);
@@ -4816,7 +4814,7 @@ namespace AssetInspection
             this.ButtonSigns.Location = new System.Drawing.Point(584, 240);
             this.ButtonSigns.Name = "ButtonSigns";
             this.ButtonSigns.Size = new System.Drawing.Size(248, 40);
-            this.ButtonSigns.TabIndex = BUTTON_LEFT;
+            this.ButtonSigns.TabIndex = 20;
             this.ButtonSigns.Text = "Signs";
             this.ButtonSigns.UseVisualStyleBackColor = true;
             this.ButtonSigns.Click += new System.EventHandler(this.ButtonSigns_Click);
@@ -4950,7 +4948,7 @@ namespace AssetInspection
             this.lblAction.Location = new System.Drawing.Point(2, 6);
             this.lblAction.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.lblAction.Name = "lblAction";
-            this.lblAction.Size = new System.Drawing.Size(47, BUTTON_LEFT);
+            this.lblAction.Size = new System.Drawing.Size(47, 20);
             this.lblAction.TabIndex = 6;
             this.lblAction.Text = "None";
             this.buttonAction.AutoSize = true;
@@ -4981,7 +4979,7 @@ namespace AssetInspection
             this.lblRoadCondition.Location = new System.Drawing.Point(2, 6);
             this.lblRoadCondition.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.lblRoadCondition.Name = "lblRoadCondition";
-            this.lblRoadCondition.Size = new System.Drawing.Size(47, BUTTON_LEFT);
+            this.lblRoadCondition.Size = new System.Drawing.Size(47, 20);
             this.lblRoadCondition.TabIndex = 5;
             this.lblRoadCondition.Text = "None";
             this.buttonRoadCondition.AutoSize = true;
@@ -5043,7 +5041,7 @@ namespace AssetInspection
             this.PanelGPS.TabIndex = 0;
             this.LabelGPS.Location = new System.Drawing.Point(4, 4);
             this.LabelGPS.Name = "LabelGPS";
-            this.LabelGPS.Size = new System.Drawing.Size(72, BUTTON_LEFT);
+            this.LabelGPS.Size = new System.Drawing.Size(72, 20);
             this.LabelGPS.TabIndex = 1;
             this.LabelGPS.Text = "No GPS";
             this.LabelGPS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -6495,7 +6493,7 @@ namespace AssetInspection
             this.checkBox33.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.checkBox33.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.checkBox33.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.checkBox33.Location = new System.Drawing.Point(BUTTON_LEFT, 279);
+            this.checkBox33.Location = new System.Drawing.Point(20, 279);
             this.checkBox33.Name = "checkBox33";
             this.checkBox33.Size = new System.Drawing.Size(204, 42);
             this.checkBox33.TabIndex = 5;
@@ -6509,7 +6507,7 @@ namespace AssetInspection
             this.checkBox37.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.checkBox37.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.checkBox37.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.checkBox37.Location = new System.Drawing.Point(BUTTON_LEFT, 327);
+            this.checkBox37.Location = new System.Drawing.Point(20, 327);
             this.checkBox37.Name = "checkBox37";
             this.checkBox37.Size = new System.Drawing.Size(204, 42);
             this.checkBox37.TabIndex = 6;
@@ -6523,7 +6521,7 @@ namespace AssetInspection
             this.checkBox38.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.checkBox38.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.checkBox38.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.checkBox38.Location = new System.Drawing.Point(BUTTON_LEFT, 375);
+            this.checkBox38.Location = new System.Drawing.Point(20, 375);
             this.checkBox38.Name = "checkBox38";
             this.checkBox38.Size = new System.Drawing.Size(204, 42);
             this.checkBox38.TabIndex = 7;
@@ -6620,7 +6618,7 @@ namespace AssetInspection
             this.checkBox18.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.checkBox18.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.checkBox18.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.checkBox18.Location = new System.Drawing.Point(BUTTON_LEFT, 231);
+            this.checkBox18.Location = new System.Drawing.Point(20, 231);
             this.checkBox18.Name = "checkBox18";
             this.checkBox18.Size = new System.Drawing.Size(204, 42);
             this.checkBox18.TabIndex = 4;
@@ -6634,7 +6632,7 @@ namespace AssetInspection
             this.checkBox31.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.checkBox31.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.checkBox31.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.checkBox31.Location = new System.Drawing.Point(BUTTON_LEFT, 183);
+            this.checkBox31.Location = new System.Drawing.Point(20, 183);
             this.checkBox31.Name = "checkBox31";
             this.checkBox31.Size = new System.Drawing.Size(204, 42);
             this.checkBox31.TabIndex = 3;
@@ -6648,7 +6646,7 @@ namespace AssetInspection
             this.checkBox32.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.checkBox32.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.checkBox32.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.checkBox32.Location = new System.Drawing.Point(BUTTON_LEFT, 135);
+            this.checkBox32.Location = new System.Drawing.Point(20, 135);
             this.checkBox32.Name = "checkBox32";
             this.checkBox32.Size = new System.Drawing.Size(204, 42);
             this.checkBox32.TabIndex = 2;
@@ -6662,7 +6660,7 @@ namespace AssetInspection
             this.checkBox39.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.checkBox39.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.checkBox39.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.checkBox39.Location = new System.Drawing.Point(BUTTON_LEFT, 87);
+            this.checkBox39.Location = new System.Drawing.Point(20, 87);
             this.checkBox39.Name = "checkBox39";
             this.checkBox39.Size = new System.Drawing.Size(206, 42);
             this.checkBox39.TabIndex = 1;
@@ -6676,7 +6674,7 @@ namespace AssetInspection
             this.checkBox56.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.checkBox56.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.checkBox56.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.checkBox56.Location = new System.Drawing.Point(BUTTON_LEFT, 39);
+            this.checkBox56.Location = new System.Drawing.Point(20, 39);
             this.checkBox56.Name = "checkBox56";
             this.checkBox56.Size = new System.Drawing.Size(206, 42);
             this.checkBox56.TabIndex = 0;
