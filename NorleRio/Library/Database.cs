@@ -52,14 +52,14 @@ namespace NorleRio.Library
         private static Dictionary<string, string> LoadTable(string xmlFile)
         {
             var tableDict = new Dictionary<string, string>();
-            XElement myFile;
+            XElement root;
             using (var reader = new XmlTextReader(xmlFile))
             {
                 reader.DtdProcessing = DtdProcessing.Ignore;
                 reader.XmlResolver = null;
-                myFile = XElement.Load(reader);
+                root = XElement.Load(reader);
             }
-            foreach (var table in myFile.Elements())
+            foreach (var table in root.Elements())
             {
                 var tableName = table.Element("Table");
                 if (tableName != null)
@@ -104,7 +104,7 @@ namespace NorleRio.Library
                     {
                         if (Array.IndexOf(skipTables, key.Key) >= 0) continue;
                     }
-                    if (!sl.Contains(key.Key.ToString()))
+                    if (!sl.Contains(key.Key))
                     {
                         L.DoSQL(key.Value);
                         if (L.LastError != String.Empty) Global.messLog.Flush(L.LastError);

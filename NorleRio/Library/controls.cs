@@ -69,87 +69,87 @@ namespace NorleRio.Library
         }
         public static RadLabel newLabel(int left, int top, string Text, string theme, int ti)
         {
-            RadLabel key = new RadLabel();
-            key.BeginInit();
+            RadLabel label = new RadLabel();
+            label.BeginInit();
             try
             {
-                key.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-                key.Name = LABEL_NAME_PFX + ti.ToString();
-                key.Text = Text;
-                key.Location = new Point(left, top);
-                key.ThemeName = theme;
+                label.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+                label.Name = LABEL_NAME_PFX + ti.ToString();
+                label.Text = Text;
+                label.Location = new Point(left, top);
+                label.ThemeName = theme;
 
                 // Measured after Font is set so the size follows the 12pt font; the extra 5 pixels
                 // keep the last glyph from clipping.
-                Size s = getSize(key, Text);
-                key.Size = new Size(s.Width + 5, s.Height);
-                key.TabIndex = ti;
-                key.TabStop = false;
+                Size s = getSize(label, Text);
+                label.Size = new Size(s.Width + 5, s.Height);
+                label.TabIndex = ti;
+                label.TabStop = false;
             }
             finally
             {
-                key.EndInit();
+                label.EndInit();
             }
-            return key;
+            return label;
         }
         public static RadTextBox newTextBox(int left, int top, int width, bool multiLine, string theme, int ti)
         {
-            RadTextBox key = new RadTextBox();
-            key.BeginInit();
+            RadTextBox textBox = new RadTextBox();
+            textBox.BeginInit();
             try
             {
-                key.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-                key.Location = new Point(left, top);
+                textBox.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+                textBox.Location = new Point(left, top);
                 // Turned on before sizing and reset to the caller's value afterwards, so the
                 // height below is not held to a single line while it is applied.
-                key.Multiline = true;
-                key.Name = TEXTBOX_NAME_PFX + ti.ToString();
-                key.ThemeName = theme;
-                key.RootElement.StretchVertically = true;
+                textBox.Multiline = true;
+                textBox.Name = TEXTBOX_NAME_PFX + ti.ToString();
+                textBox.ThemeName = theme;
+                textBox.RootElement.StretchVertically = true;
                 // Width comes from width+1 'X' characters, e.g. width 10 measures "XXXXXXXXXXX",
                 // plus 8 pixels; multiline boxes get three line heights.
-                Size s = getSize(key, new string('X', width + 1));
-                key.Size = new Size(s.Width + 8, (s.Height + 3) * (multiLine ? 3 : 1));
-                key.Multiline = multiLine;
-                key.TabIndex = ti;
-                key.TabStop = true;
+                Size s = getSize(textBox, new string('X', width + 1));
+                textBox.Size = new Size(s.Width + 8, (s.Height + 3) * (multiLine ? 3 : 1));
+                textBox.Multiline = multiLine;
+                textBox.TabIndex = ti;
+                textBox.TabStop = true;
             }
             finally
             {
-                key.EndInit();
+                textBox.EndInit();
             }
-            return key;
+            return textBox;
         }
         public static RadButton newButton(int left, int top, int width, int height, string Text, string theme, int ti)
         {
-            RadButton key = new RadButton();
-            key.BeginInit();
+            RadButton button = new RadButton();
+            button.BeginInit();
             try
             {
-                key.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-                key.Name = BUTTON_NAME_PFX + ti.ToString();
-                key.Padding = new Padding(3, 8, 0, 8);
-                key.Location = new Point(left, top);
-                key.ThemeName = theme;
-                key.RootElement.Padding = new Padding(3, 8, 0, 8);
-                Size s = getSize(key, Text);
+                button.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+                button.Name = BUTTON_NAME_PFX + ti.ToString();
+                button.Padding = new Padding(3, 8, 0, 8);
+                button.Location = new Point(left, top);
+                button.ThemeName = theme;
+                button.RootElement.Padding = new Padding(3, 8, 0, 8);
+                Size s = getSize(button, Text);
                 // The requested size is only a minimum; longer text widens or heightens the button
                 // past it.
-                key.Size = new Size(Math.Max(s.Width, width), Math.Max(s.Height, height));
+                button.Size = new Size(Math.Max(s.Width, width), Math.Max(s.Height, height));
                 // Scaling happens after the size is fixed, so the scale applies to the final
                 // measured size.
-                myGraphics.ScaleControl(key, myGraphics.scaleMode.Height);
+                myGraphics.ScaleControl(button, myGraphics.scaleMode.Height);
 
-                key.TabIndex = ti;
+                button.TabIndex = ti;
                 // Text is assigned after measuring, so the size uses the raw text while the
                 // display uses the escaped form.
-                key.Text = myControls.FixUpLbl(Text);
+                button.Text = myControls.FixUpLbl(Text);
             }
             finally
             {
-                key.EndInit();
+                button.EndInit();
             }
-            return key;
+            return button;
         }
         /// <summary>
         /// Shared handler: indexes 0-1 mark a radio, 2-3 a checkbox; the off index plus one gives
@@ -180,35 +180,35 @@ namespace NorleRio.Library
 
         public static RadToggleButton newCheckRadio(int left, int top, string label, bool radio, string theme, int ti)
         {
-            RadToggleButton key = new RadToggleButton();
-            key.BeginInit();
+            RadToggleButton toggle = new RadToggleButton();
+            toggle.BeginInit();
             try
             {
-                key.BackColor = Color.Transparent;
-                key.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-                key.ImageList = myControls.ChkRadImages;
+                toggle.BackColor = Color.Transparent;
+                toggle.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+                toggle.ImageList = myControls.ChkRadImages;
                 // The starting image also fixes the control's role, since the handler decides
                 // radio or checkbox from this index.
-                key.ImageIndex = radio ? 0 : 2;
-                key.Location = new Point(left, top);
-                key.Name = TOGGLEBTN_NAME_PFX + ti.ToString();
-                key.Padding = new Padding(3, 8, 0, 8);
-                key.ThemeName = theme;
-                key.RootElement.Padding = new Padding(3, 8, 0, 8);
-                Size s = getSize(key, label);
+                toggle.ImageIndex = radio ? 0 : 2;
+                toggle.Location = new Point(left, top);
+                toggle.Name = TOGGLEBTN_NAME_PFX + ti.ToString();
+                toggle.Padding = new Padding(3, 8, 0, 8);
+                toggle.ThemeName = theme;
+                toggle.RootElement.Padding = new Padding(3, 8, 0, 8);
+                Size s = getSize(toggle, label);
                 // The extra 32 pixels leave room for the image before the text; the height is at
                 // least the scaled 40 so the image fits.
-                key.Size = new Size(s.Width + 32, Math.Max(s.Height, myGraphics.AdjustXY(40)));
-                key.TabIndex = ti;
-                key.Text = label;
-                key.TextImageRelation = TextImageRelation.ImageBeforeText;
-                key.ToggleStateChanged +=new StateChangedEventHandler(rtbToggleButtons_ToggleStateChanged);
+                toggle.Size = new Size(s.Width + 32, Math.Max(s.Height, myGraphics.AdjustXY(40)));
+                toggle.TabIndex = ti;
+                toggle.Text = label;
+                toggle.TextImageRelation = TextImageRelation.ImageBeforeText;
+                toggle.ToggleStateChanged +=new StateChangedEventHandler(rtbToggleButtons_ToggleStateChanged);
             }
             finally
             {
-                key.EndInit();
+                toggle.EndInit();
             }
-            return key;
+            return toggle;
         }
 
         /// <summary>
@@ -217,42 +217,42 @@ namespace NorleRio.Library
         /// </summary>
         public static RadGroupBox CreateChks(string label, string items, bool multi, bool vertical, string theme, ref int ti)
         {
-            RadGroupBox key = new RadGroupBox();
-            key.SuspendLayout();
+            RadGroupBox groupBox = new RadGroupBox();
+            groupBox.SuspendLayout();
             try
             {
-                myGraphics.ChkFactor(key);
-                key.AccessibleRole = AccessibleRole.Grouping;
-                key.AutoSize = false;
-                key.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
-                key.FooterImageIndex = -1;
-                key.FooterImageKey = string.Empty;
-                key.HeaderImageIndex = -1;
-                key.HeaderImageKey = string.Empty;
-                key.HeaderMargin = new Padding(0);
-                key.HeaderText = label;
-                key.Text = label;
-                key.Name = GROUPBOX_NAME_PFX + ti.ToString();
+                myGraphics.ChkFactor(groupBox);
+                groupBox.AccessibleRole = AccessibleRole.Grouping;
+                groupBox.AutoSize = false;
+                groupBox.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+                groupBox.FooterImageIndex = -1;
+                groupBox.FooterImageKey = string.Empty;
+                groupBox.HeaderImageIndex = -1;
+                groupBox.HeaderImageKey = string.Empty;
+                groupBox.HeaderMargin = new Padding(0);
+                groupBox.HeaderText = label;
+                groupBox.Text = label;
+                groupBox.Name = GROUPBOX_NAME_PFX + ti.ToString();
                 // The box takes the current index, and the items then take the following ones in
                 // order.
-                key.TabIndex = ti++;
-                key.Padding = new Padding(2, 18, 2, 2);
-                key.RootElement.Padding = new Padding(2, 18, 2, 2);
-                key.ThemeName = theme;
+                groupBox.TabIndex = ti++;
+                groupBox.Padding = new Padding(2, 18, 2, 2);
+                groupBox.RootElement.Padding = new Padding(2, 18, 2, 2);
+                groupBox.ThemeName = theme;
 
                 // Children start below the header text; the scaled 28 clears the caption band.
                 int maxHeight = 0, maxWidth = 0,left = 8,top = myGraphics.AdjustXY(28);
 
                 // Split keeps empty pieces, so an empty string or a trailing ';' still yields a
                 // button with no text.
-                string[] videoIds = items.Split(new char[] { ';' });
-                foreach (string item in videoIds)
+                string[] itemTexts = items.Split(new char[] { ';' });
+                foreach (string item in itemTexts)
                 {
                     // The multi flag is inverted: single-choice groups get radio images, which
                     // turns on the mutual exclusion in the handler.
                     RadToggleButton newCtrl = myControls.newCheckRadio(left, top, item, !multi, theme, ti++);
                   
-                    key.Controls.Add(newCtrl);
+                    groupBox.Controls.Add(newCtrl);
                     maxHeight = Math.Max(maxHeight, newCtrl.Height);
                     if (vertical)
                     {
@@ -274,14 +274,14 @@ namespace NorleRio.Library
                 }
                 else
                     maxHeight += myGraphics.AdjustXY(40);
-                key.Size = new Size(left + 5, maxHeight);
+                groupBox.Size = new Size(left + 5, maxHeight);
 
             }
             finally
             {
-                key.ResumeLayout();
+                groupBox.ResumeLayout();
             }
-            return key;
+            return groupBox;
         }
 
     }
@@ -307,11 +307,11 @@ namespace NorleRio.Library
         /// Modeless: returns the open form, which the caller must close. Passing true hides the OK
         /// button; false gives an OK button that closes the form.
         /// </summary>
-        public static Form Show(string promptText, bool b)
+        public static Form Show(string promptText, bool hideButton)
         {
             string StrVal = string.Empty;
             Form f = null;
-            GetInput("Message", promptText, ref StrVal, b ? NO_WAIT : NO_WAIT_WBTN, MessageBoxIcon.Information, ref f);
+            GetInput("Message", promptText, ref StrVal, hideButton ? NO_WAIT : NO_WAIT_WBTN, MessageBoxIcon.Information, ref f);
             return f;
         }
         public static void Show(string promptText, string title)
@@ -361,7 +361,7 @@ namespace NorleRio.Library
             {
                 frmdlg.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular);
                 frmdlg.Text = title;
-                int Y = 15;
+                int promptLeft = 15;
                 PictureBox picIcon=null;
                 // Input modes never show an icon, and an icon pushes the prompt 42 pixels to the
                 // right.
@@ -385,8 +385,8 @@ namespace NorleRio.Library
                     }
                     picIcon = new PictureBox();
                     picIcon.Top = 9;
-                    picIcon.Left = Y;
-                    Y += 42;
+                    picIcon.Left = promptLeft;
+                    promptLeft += 42;
                     picIcon.Width = 40;
                     picIcon.Height = 40;
                     picIcon.SizeMode = PictureBoxSizeMode.StretchImage;
@@ -407,7 +407,7 @@ namespace NorleRio.Library
                 lblPrompt.MinimumSize = new Size(200, 20);
                 lblPrompt.AutoSize = true;
                 lblPrompt.Top = 9;
-                lblPrompt.Left = Y;
+                lblPrompt.Left = promptLeft;
                 lblPrompt.Text = promptText;
 
                 txtInput.Text = value;
@@ -449,7 +449,7 @@ namespace NorleRio.Library
                 frmdlg.Controls.AddRange(CtrlCol);
 
 
-                Button cancelButton = null;
+                Button rightmostButton = null;
                 int tTOP = 0;
                 int rt = 0;
                 foreach (Control cntrl in CtrlCol)
@@ -484,8 +484,8 @@ namespace NorleRio.Library
 
                     if (cntrl is Button)
                     {
-                        if (cancelButton == null)
-                            cancelButton = ((Button)cntrl);
+                        if (rightmostButton == null)
+                            rightmostButton = ((Button)cntrl);
                         cntrl.SetBounds(228, tTOP + 10, 75, 40);
                         // Each button sits just left of the previous right edge, so the first
                         // button aligns with the widest of the prompt and the text box.
@@ -495,7 +495,7 @@ namespace NorleRio.Library
                 }
 
 
-                frmdlg.ClientSize = new Size(cancelButton.Right + 10, cancelButton.Bottom + 10);
+                frmdlg.ClientSize = new Size(rightmostButton.Right + 10, rightmostButton.Bottom + 10);
                 // Escape maps to the cancel button only when that button is shown.
                 if (CtrlCol.Contains(btnCancel))
                     frmdlg.CancelButton = btnCancel;
