@@ -18,21 +18,19 @@ namespace NorleRio
             //y = Northing;
             double pEarthMajorAxis;
             double pEarthFlattening;
-            double Recipr;
+            double polarRadius;
 
             // Degrees to radians, pi/180.
             const double dblArc = 0.017453292519943295;
 
-            double Tmp1;
-            double Tmp2;
+            double latRad;
 
-            double B1;
+            double primeVerticalRadius;
 
             double pow;
-            double gamma;
-            double Cx;
+            double meridianArc;
 
-            double Ml0Citrus;
+            double arcAtOrigin;
 
             // Make sure we have some place to convert to and from...
             if (latd != 0 || lngd != 0)
@@ -45,17 +43,15 @@ namespace NorleRio
                 pEarthFlattening = 1 / DatumFlat[mode];
 
                 // Polar radius b = a(1 - f). For a = 6378137 this is about 6356752.3 m.
-                Recipr = pEarthMajorAxis * (1 - pEarthFlattening);
+                polarRadius = pEarthMajorAxis * (1 - pEarthFlattening);
 
-                Tmp1 = Math.Sqrt(1 - (Recipr * Recipr / pEarthMajorAxis) * pEarthMajorAxis);
                 x = 0;
                 y = 0;
 
-                var Radium = pEarthMajorAxis * (1 - pEarthFlattening);
                 // First eccentricity e = sqrt(1 - (b/a)^2), about 0.0818 for the first datum.
-                var Dummy1 = Math.Sqrt(1 - (Radium / pEarthMajorAxis) * (Radium / pEarthMajorAxis));
+                var eccentricity = Math.Sqrt(1 - (polarRadius / pEarthMajorAxis) * (polarRadius / pEarthMajorAxis));
 
-                Tmp2 = latd * dblArc;
+                latRad = latd * dblArc;
                 // The zone is worked out only when the caller passes 0 or less; a positive utmz is
                 // kept as given. Example: lngd = -79.4 gives 1 + floor(100.6/6) = 17, and the
                 // value is written back through ref.
@@ -78,35 +74,32 @@ namespace NorleRio
                 }
 
                 // Central meridian of the zone in degrees. Zone 17 gives 3 + 96 - 180 = -81.
-                var z4 = 3 + 6 * (utmz - 1) - 180;
+                var centralMeridian = 3 + 6 * (utmz - 1) - 180;
 
-                var B5 = Dummy1 / (Math.Sqrt(1 - Dummy1 * Dummy1));
                 // This is e squared.
-                var DummyMinusOne = 1 - (Radium / pEarthMajorAxis) * (Radium / pEarthMajorAxis);
+                var eccSquared = 1 - (polarRadius / pEarthMajorAxis) * (polarRadius / pEarthMajorAxis);
                 // Second eccentricity squared, e^2/(1 - e^2).
-                var B8 = (Dummy1 * Dummy1) / (1 - Dummy1 * Dummy1);
-                B1 = pEarthMajorAxis / Math.Sqrt(1 - Math.Pow(Dummy1 * Math.Sin(Tmp2), 2.0));
-                var t1 = Math.Pow(Math.Tan(Tmp2), 2.0);
-                pow = B8 * Math.Pow(Math.Cos(Tmp2), 2.0);
+                var eccPrimeSquared = (eccentricity * eccentricity) / (1 - eccentricity * eccentricity);
+                primeVerticalRadius = pEarthMajorAxis / Math.Sqrt(1 - Math.Pow(eccentricity * Math.Sin(latRad), 2.0));
+                var t1 = Math.Pow(Math.Tan(latRad), 2.0);
+                pow = eccPrimeSquared * Math.Pow(Math.Cos(latRad), 2.0);
                 // Longitude offset from the central meridian, in radians, scaled by cos(latitude).
-                var Dummy8 = (lngd - z4) * dblArc * Math.Cos(Tmp2);
+                var lngOffset = (lngd - centralMeridian) * dblArc * Math.Cos(latRad);
 
                 // Meridional arc length from the equator to the latitude, as a series in e^2. It
                 // is multiplied by the major axis below.
-                gamma = Tmp2 * (1 - DummyMinusOne * (0.25 + DummyMinusOne * (0.046875 + 5 * DummyMinusOne / 256))); // Start of LatLon2UTM
-                gamma -= Math.Sin(2 * Tmp2) * (DummyMinusOne * (0.375 + DummyMinusOne * (0.09375 + 45 * DummyMinusOne / 1024)));
-                gamma += Math.Sin(4 * Tmp2) * (DummyMinusOne * DummyMinusOne * (0.05859375 + DummyMinusOne * 45 / 1024));
-                gamma -= Math.Sin(6 * Tmp2) * (DummyMinusOne * DummyMinusOne * DummyMinusOne * 0.011393229166666666);
-                gamma = gamma * pEarthMajorAxis;
+                meridianArc = latRad * (1 - eccSquared * (0.25 + eccSquared * (0.046875 + 5 * eccSquared / 256))); // Start of LatLon2UTM
+                meridianArc -= Math.Sin(2 * latRad) * (eccSquared * (0.375 + eccSquared * (0.09375 + 45 * eccSquared / 1024)));
+                meridianArc += Math.Sin(4 * latRad) * (eccSquared * eccSquared * (0.05859375 + eccSquared * 45 / 1024));
+                meridianArc -= Math.Sin(6 * latRad) * (eccSquared * eccSquared * eccSquared * 0.011393229166666666);
+                meridianArc = meridianArc * pEarthMajorAxis;
 
-                Ml0Citrus = 0;
+                arcAtOrigin = 0;
                 // 500000 is the false easting, so the central meridian maps to x = 500000.
-                Cx = (k0 * B1 * Dummy8 * (1 + Dummy8 * Dummy8 * ((1 - t1 + pow) / 6 + (Dummy8 * Dummy8 * (5 - 18 * t1 + (t1 * t1) + 72 * pow - 58 * B8)) / 120))) + 500000;
+                x = (k0 * primeVerticalRadius * lngOffset * (1 + lngOffset * lngOffset * ((1 - t1 + pow) / 6 + (lngOffset * lngOffset * (5 - 18 * t1 + (t1 * t1) + 72 * pow - 58 * eccPrimeSquared)) / 120))) + 500000;
 
-                x = Cx;
-                y = k0 * ((gamma - Ml0Citrus) + B1 * Math.Tan(Tmp2) * Dummy8 * Dummy8 * (0.5 + Dummy8 * Dummy8 * ((5 - t1 + 9 * pow + 4 * (pow * pow)) / 24 + Dummy8 * Dummy8 * (61 - 58 * t1 + (t1 * t1) + 600 * pow - 330 * B8) / 720)));
+                y = k0 * ((meridianArc - arcAtOrigin) + primeVerticalRadius * Math.Tan(latRad) * lngOffset * lngOffset * (0.5 + lngOffset * lngOffset * ((5 - t1 + 9 * pow + 4 * (pow * pow)) / 24 + lngOffset * lngOffset * (61 - 58 * t1 + (t1 * t1) + 600 * pow - 330 * eccPrimeSquared) / 720)));
 
-                var Cy = y + 10000000;
                 // Southern-hemisphere northings get a 10,000,000 m false northing so they stay
                 // positive. UTMtoGeog must then be called with sHem true to remove it.
                 if (y < 0)
@@ -129,11 +122,9 @@ namespace NorleRio
             //y = Northing;
             double pEarthMajorAxis;
             double pEarthFlattening;
-            double Recipr;
+            double polarRadius;
 
             const double dblArc = 0.017453292519943295;
-
-            double Ml0Cit;
 
             //How to do UTM convert back to geographic.
             if (x != 0 || y != 0)
@@ -141,55 +132,52 @@ namespace NorleRio
                 // Determine the datum that the caller is requesting (convert from it).
                 pEarthMajorAxis = DatumEqRad[mode];
                 pEarthFlattening = 1 / DatumFlat[mode];
-                Recipr = pEarthMajorAxis * (1 - pEarthFlattening);
-                var Dummy1 = Math.Sqrt(1 - (Recipr / pEarthMajorAxis) * (Recipr / pEarthMajorAxis));
+                polarRadius = pEarthMajorAxis * (1 - pEarthFlattening);
+                var eccentricity = Math.Sqrt(1 - (polarRadius / pEarthMajorAxis) * (polarRadius / pEarthMajorAxis));
 
-                Ml0Cit = 0;
-
-                var B5 = Dummy1 / (Math.Sqrt(1 - Dummy1 * Dummy1));
-                var DummyMinusOne = 1 - (Recipr / pEarthMajorAxis) * (Recipr / pEarthMajorAxis);
-                var B8 = (Dummy1 * Dummy1) / (1 - Dummy1 * Dummy1);
+                var eccSquared = 1 - (polarRadius / pEarthMajorAxis) * (polarRadius / pEarthMajorAxis);
+                var eccPrimeSquared = (eccentricity * eccentricity) / (1 - eccentricity * eccentricity);
                 // Central meridian of the given zone, as in GeogToUTM.
-                var z2 = 3 + 6 * (utmz - 1) - 180;
+                var centralMeridian = 3 + 6 * (utmz - 1) - 180;
                 // Third flattening n = (a - b)/(a + b), used in the footpoint latitude series.
-                var n = (1 - Math.Sqrt(1 - Dummy1 * Dummy1)) / (1 + Math.Sqrt(1 - Dummy1 * Dummy1));
+                var n = (1 - Math.Sqrt(1 - eccentricity * eccentricity)) / (1 + Math.Sqrt(1 - eccentricity * eccentricity));
 
-                const double dblC22 = 0.0;
-                var cy1 = dblC22 + (y / k0);
+                const double arcAtOrigin = 0.0;
+                var northingArc = arcAtOrigin + (y / k0);
 
                 if (sHem)
                 {
                     // Removes the southern-hemisphere false northing added in GeogToUTM.
-                    cy1 = dblC22 + (y - 10000000) / k0;
+                    northingArc = arcAtOrigin + (y - 10000000) / k0;
                 }
 
                 // Rectifying latitude, from the meridional distance divided by the arc series
                 // coefficient.
-                var dblOmega = cy1 / (pEarthMajorAxis * (1 - DummyMinusOne * (0.25 + DummyMinusOne * (0.046875 + 5 * DummyMinusOne / 256))));
+                var dblOmega = northingArc / (pEarthMajorAxis * (1 - eccSquared * (0.25 + eccSquared * (0.046875 + 5 * eccSquared / 256))));
                 // Footpoint latitude, where the meridian arc equals the northing.
-                var gamma = dblOmega + n * (1.5 - 27 * n * n / 32) * Math.Sin(2 * dblOmega) + n * n * (1.3125 - 55 * n * n / 32) * Math.Sin(4 * dblOmega);
-                gamma += n * n * n * (Math.Sin(6 * dblOmega) * 151 / 96 + n * Math.Sin(8 * dblOmega) * 1097 / 512);
+                var footpointLat = dblOmega + n * (1.5 - 27 * n * n / 32) * Math.Sin(2 * dblOmega) + n * n * (1.3125 - 55 * n * n / 32) * Math.Sin(4 * dblOmega);
+                footpointLat += n * n * n * (Math.Sin(6 * dblOmega) * 151 / 96 + n * Math.Sin(8 * dblOmega) * 1097 / 512);
 
-                var dblC3Cit1 = B8 * Math.Pow(Math.Cos(gamma), 2.0);
-                var Tc = Math.Pow(Math.Tan(gamma), 2.0);
+                var cTerm = eccPrimeSquared * Math.Pow(Math.Cos(footpointLat), 2.0);
+                var Tc = Math.Pow(Math.Tan(footpointLat), 2.0);
 
-                var B14 = pEarthMajorAxis / Math.Sqrt(1 - Math.Pow(Dummy1 * Math.Sin(gamma), 2.0));
-                var B15 = B14 * (1 - Dummy1 * Dummy1) / (1 - Math.Pow(Dummy1 * Math.Sin(gamma), 2.0));
+                var primeVerticalRadius = pEarthMajorAxis / Math.Sqrt(1 - Math.Pow(eccentricity * Math.Sin(footpointLat), 2.0));
+                var meridianRadius = primeVerticalRadius * (1 - eccentricity * eccentricity) / (1 - Math.Pow(eccentricity * Math.Sin(footpointLat), 2.0));
 
                 // Removes the false easting and scales the result to a unitless ratio.
-                var Cx1 = (x - 500000) / (B14 * k0);
+                var Cx1 = (x - 500000) / (primeVerticalRadius * k0);
 
-                var B16 = Cx1 * Cx1 * (0.5 - Cx1 * Cx1 * (5 + 3 * Tc + 10 * dblC3Cit1 - 4 * (dblC3Cit1 * dblC3Cit1) - 9 * B8) / 24);
-                B16 += Math.Pow(Cx1, 6) * (61 + 90 * Tc + 298 * dblC3Cit1 + 45 * (Tc * Tc) - 252 * B8 - 3 * (dblC3Cit1 * dblC3Cit1)) / 720;
+                var B16 = Cx1 * Cx1 * (0.5 - Cx1 * Cx1 * (5 + 3 * Tc + 10 * cTerm - 4 * (cTerm * cTerm) - 9 * eccPrimeSquared) / 24);
+                B16 += Math.Pow(Cx1, 6) * (61 + 90 * Tc + 298 * cTerm + 45 * (Tc * Tc) - 252 * eccPrimeSquared - 3 * (cTerm * cTerm)) / 720;
 
-                var Cy1 = gamma - B14 * Math.Tan(gamma) / B15 * B16;
+                var latRad = footpointLat - primeVerticalRadius * Math.Tan(footpointLat) / meridianRadius * B16;
 
-                latd = Cy1 / dblArc;
+                latd = latRad / dblArc;
 
-                var lngD = Cx1 * (1 + Cx1 * Cx1 * ((-1 - 2 * Tc - dblC3Cit1) / 6 + Cx1 * Cx1 * (5 - 2 * dblC3Cit1 + 28 * Tc - 3 * (dblC3Cit1 * dblC3Cit1) + 8 * B8 + 24 * (Tc * Tc)) / 120)) / Math.Cos(gamma);
+                var lngOffsetRad = Cx1 * (1 + Cx1 * Cx1 * ((-1 - 2 * Tc - cTerm) / 6 + Cx1 * Cx1 * (5 - 2 * cTerm + 28 * Tc - 3 * (cTerm * cTerm) + 8 * eccPrimeSquared + 24 * (Tc * Tc)) / 120)) / Math.Cos(footpointLat);
                 // The offset in radians is converted to degrees and added to the zone's central
                 // meridian.
-                lngd = z2 + lngD / dblArc;
+                lngd = centralMeridian + lngOffsetRad / dblArc;
             }
             else
             {
