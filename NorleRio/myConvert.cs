@@ -112,8 +112,7 @@ namespace NorleRio{
 		/// e.g. "ab" in "abab" gives 4, not 2.
 		/// </summary>
 		public static int CountChars(string ch,string s) {
-			int n = s.Length;
-			return n - s.Replace(ch,string.Empty).Length; 
+			return s.Length - s.Replace(ch,string.Empty).Length; 
 		}
 		/// <summary>
 		/// Adjusts a date format to match the text, adding or dropping the "tt" marker and seconds
@@ -246,7 +245,7 @@ namespace NorleRio{
 				}
 				// Milliseconds since DateTime.MinValue, the inverse of the double branch in
 				// ToDateTime.
-				if(o is DateTime) return ((DateTime)o).Ticks / (10000);
+				if(o is DateTime) return ((DateTime)o).Ticks / TimeSpan.TicksPerMillisecond;
 				return Convert.ToDouble(o);
 			} catch { return def; }
 		}
@@ -270,7 +269,7 @@ namespace NorleRio{
 				}
 				if(o is bool) return ((bool)o)?1:0;
 				// Minutes since DateTime.MinValue, matching the int branch in ToDateTime.
-				if(o is DateTime) return (int)(((DateTime)o).Ticks / (10000*60000));
+				if(o is DateTime) return (int)(((DateTime)o).Ticks / TimeSpan.TicksPerMinute);
 				if(o is double) {
 					// Clamps out-of-range doubles so Convert.ToInt32 does not overflow; Convert
 					// rounds to even, so 2.5 gives 2.
@@ -293,7 +292,7 @@ namespace NorleRio{
 					return ret;	
 				}
 				if(o is bool) return ((bool)o)?1:0;
-				if(o is DateTime) return (((DateTime)o).Ticks / (10000L*60000L));
+				if(o is DateTime) return (((DateTime)o).Ticks / TimeSpan.TicksPerMinute);
 				if(o is double) {
 					// long.MaxValue rounds up to 2^63 as a double, so the bound is reached before
 					// Convert.ToInt64 would overflow.
@@ -328,12 +327,10 @@ namespace NorleRio{
 					return ret;
 				}
 				if(o is double) {
-					DateTime ret = DateTime.MinValue;
-					return ret.AddMilliseconds((double)o);
+					return DateTime.MinValue.AddMilliseconds((double)o);
 				}
 				if(o is int) {
-					DateTime ret = DateTime.MinValue;
-					return ret.AddMinutes((double)((int)o));
+					return DateTime.MinValue.AddMinutes((int)o);
 				}
 				if(o is DateTime) return (DateTime)o;
 				return def;
