@@ -1017,44 +1017,44 @@ namespace SignReflectivity
     private void CalculateClass() {
 			int targettext = myConvert.ToInt(ebxTargetText.Text);
 			int targetface = myConvert.ToInt(ebxTargetFace.Text);
-			double dbl=0;
-			foreach (TextBox ff in new TextBox[]{ ebxTextReflect1, ebxTextReflect2, ebxTextReflect3, ebxTextReflect4 }) dbl += myConvert.ToDouble(ff.Text);
+			double textAvg=0;
+			foreach (TextBox ff in new TextBox[]{ ebxTextReflect1, ebxTextReflect2, ebxTextReflect3, ebxTextReflect4 }) textAvg += myConvert.ToDouble(ff.Text);
 			// A zero sum means no readings were entered; the divisor is always 4, so blank boxes
 			// count as zeros. Example: 200, 210, 0, 0 averages to 102.5.
-			if (dbl != 0)
+			if (textAvg != 0)
 			{
-				dbl /= 4;
-				this.ebxAvgText.Text = String.Format("{0:0.##}", dbl);
+				textAvg /= 4;
+				this.ebxAvgText.Text = String.Format("{0:0.##}", textAvg);
 			}
 			else this.ebxAvgText.Text = String.Empty;
-			double dbl1=0;
-			foreach (TextBox ff in new TextBox[]{ ebxFaceReflect1, ebxFaceReflect2, ebxFaceReflect3, ebxFaceReflect4 }) dbl1 += myConvert.ToDouble(ff.Text);
-			if (dbl1 != 0)
+			double faceAvg=0;
+			foreach (TextBox ff in new TextBox[]{ ebxFaceReflect1, ebxFaceReflect2, ebxFaceReflect3, ebxFaceReflect4 }) faceAvg += myConvert.ToDouble(ff.Text);
+			if (faceAvg != 0)
 			{
-				dbl1 /= 4;
-				this.ebxAvgFace.Text = String.Format("{0:0.##}", dbl1);
+				faceAvg /= 4;
+				this.ebxAvgFace.Text = String.Format("{0:0.##}", faceAvg);
 			}
  
 			// Falls back to the device readings only when both manual sums are zero; if just one
 			// side was entered, the other stays zero.
-			if (dbl == 0 && dbl1 == 0)
+			if (textAvg == 0 && faceAvg == 0)
 			{
-				dbl=myConvert.ToDouble(lblReadText.Text);
-				dbl1 = myConvert.ToDouble(lblReadFace.Text);
-				if (dbl != 0 || dbl1 != 0)
+				textAvg=myConvert.ToDouble(lblReadText.Text);
+				faceAvg = myConvert.ToDouble(lblReadFace.Text);
+				if (textAvg != 0 || faceAvg != 0)
 				{
-					this.ebxAvgText.Text = String.Format("{0:0.##}", dbl);
-					this.ebxAvgFace.Text = String.Format("{0:0.##}",dbl1);
+					this.ebxAvgText.Text = String.Format("{0:0.##}", textAvg);
+					this.ebxAvgFace.Text = String.Format("{0:0.##}",faceAvg);
 				}
 			}
 			// The ratio needs a nonzero background. Example: legend 240 over background 50 gives
 			// 4.8, which passes the minimum of 4. The pass text is only shown when both targets
 			// are set.
-			if (dbl1 != 0)
+			if (faceAvg != 0)
 			{
-				this.ebxRatio.Text = String.Format("{0:0.##}", (dbl / dbl1));
+				this.ebxRatio.Text = String.Format("{0:0.##}", (textAvg / faceAvg));
 				if (targetface!=0 && targettext!=0) {
-				if (dbl / dbl1 < 4) lblRatioPass.Text = "Unacceptable"; else lblRatioPass.Text = "Acceptable";
+				if (textAvg / faceAvg < 4) lblRatioPass.Text = "Unacceptable"; else lblRatioPass.Text = "Acceptable";
 				} else lblRatioPass.Text="";
 				
 				
@@ -1067,19 +1067,19 @@ namespace SignReflectivity
 				this.ebxRatio.Text = String.Empty;
 			}
 			
-			if (dbl != 0 || dbl1 != 0) {
+			if (textAvg != 0 || faceAvg != 0) {
 				// Each side grades 2 when at least 10 above target, 1 when at or above target but
 				// less than 10 over, 0 below. Example: target 250 with reading 255 grades 1. A
 				// side with no target grades 2, so it never lowers the result.
 				int klass = 2;
 				if (targettext > 0)
 				{
-				if (dbl >= targettext) klass = dbl >= targettext + 10 ? 2 : 1; else klass = 0;
+				if (textAvg >= targettext) klass = textAvg >= targettext + 10 ? 2 : 1; else klass = 0;
 				}
 				int klass2 = 2;
 				if (targetface>0)
 				{
-				if (dbl1>=targetface) klass2=dbl1>=targetface+10?2:1;else klass2=0;
+				if (faceAvg>=targetface) klass2=faceAvg>=targetface+10?2:1;else klass2=0;
 				}
 			
 				// The overall grade is the worse of the two sides.
@@ -1168,8 +1168,8 @@ namespace SignReflectivity
                                 while (go)
                                 {
                                     helper.Clear();
-                                    double bob = 0;
-                                    string bobby = String.Empty;
+                                    double heldLatitude = 0;
+                                    string latitudeColumn = String.Empty;
                                     // Each exportfields row holds the target column name, the
                                     // source column name and a type code that selects how the
                                     // value is read.
@@ -1200,15 +1200,15 @@ namespace SignReflectivity
                                             case "g":
                                                 if (exportfields[i, 1] == "latitude")
                                                 {
-                                                    bob = stmt.dfetch(exportfields[i, 1]);
-                                                    bobby = exportfields[i, 0];
+                                                    heldLatitude = stmt.dfetch(exportfields[i, 1]);
+                                                    latitudeColumn = exportfields[i, 0];
                                                 }
                                                 else
                                                 {
-                                                    int zone = 17; double lLat = 0; double lLon = 0;
-                                                    NorleRio.UTMConvert.GeogToUTM(1, bob, stmt.dfetch(exportfields[i, 1]), ref  zone, out lLat, out lLon);
-                                                    helper.Add(bobby, Math.Round(lLat));
-                                                    value = Math.Round(lLon);
+                                                    int zone = 17; double easting = 0; double northing = 0;
+                                                    NorleRio.UTMConvert.GeogToUTM(1, heldLatitude, stmt.dfetch(exportfields[i, 1]), ref  zone, out easting, out northing);
+                                                    helper.Add(latitudeColumn, Math.Round(easting));
+                                                    value = Math.Round(northing);
                                                 }
                                                 break;
                                             case "^": value = Library.Globe.degreesToName(stmt.ifetch(exportfields[i, 1]), true);
@@ -1249,9 +1249,8 @@ namespace SignReflectivity
                     // Records are flagged as exported only after the Access connection has closed.
                     if (dones.Count > 0)
                     {
-                        int cnt = dones.Count;
                         foreach (int dd in dones) stmt.DoSQL(String.Format("update inspections set export=1 where id={0}", dd));
-                        myMessageBox.Show(String.Format("Exported {0} inspection record(s) to {1}", cnt, dbPath));
+                        myMessageBox.Show(String.Format("Exported {0} inspection record(s) to {1}", dones.Count, dbPath));
                     }
                 }
 			}
@@ -1431,7 +1430,7 @@ namespace SignReflectivity
 
                 case "Command":
                     Result = new GridViewCommandColumn();
-                    ((GridViewCommandColumn)Result).TextAlignment = ContentAlignment.MiddleCenter;
+                    Result.TextAlignment = ContentAlignment.MiddleCenter;
                     Result.FieldName = "Command";
                     break;
 
@@ -1786,7 +1785,7 @@ namespace SignReflectivity
         private void Report()
         {
             SqlStmt stmt = Database.GetClientStmt(cClient);
-            SqlStmt stmtxx = Database.GetMasterStmt();
+            SqlStmt masterStmt = Database.GetMasterStmt();
             try
             {
                 // Index into performance: 2 for acceptable, 1 for marginal, 0 when no other button
@@ -1794,12 +1793,12 @@ namespace SignReflectivity
                 int iPerf = rbtnReportAcceptable.Checked ? 2 :
                             rbtnReportMarginal.Checked ? 1 :
                             rbtnReportAll.Checked ? -1 : 0;
-                bool btemp = rbtnDeficiency.Checked;
+                bool deficiencyReport = rbtnDeficiency.Checked;
                 // Column set is rebuilt on every run: the shared columns first, then exactly one
                 // of the deficiency, visual or retroreflectivity sets.
                 colReportDefs.Clear();
                 colReportDefs.AddRange(colReportBoth);
-                if (btemp) colReportDefs.AddRange(colReportDefy);
+                if (deficiencyReport) colReportDefs.AddRange(colReportDefy);
                 else if (rbtnReportVisual.Checked) colReportDefs.AddRange(colReportVisual);
                 else colReportDefs.AddRange(colReportReflect);
                 // Must follow the column rebuild so the grid matches colReportDefs before rows are
@@ -1810,11 +1809,11 @@ namespace SignReflectivity
                 gridReports.EnableAlternatingRowColor = true;
                 bool bret = false;
 
-                if (btemp)
+                if (deficiencyReport)
                 {
                     // Loads the deficiency names from the master database so OTMDefToNames can
                     // turn the otm_def bit field into text for each row.
-                    getOTMDefs(stmtxx);
+                    getOTMDefs(masterStmt);
                     PrintTitle = "OTM Deficiencies";
                     bret = stmt.DoSQL("select * from signs where otm_def<>0 order by def_date desc");
                 }
@@ -1841,13 +1840,13 @@ namespace SignReflectivity
                 {
                     // Holds the latitude until the longitude column is reached; the layout must
                     // list latitude before longitude or the conversion uses 0.
-                    object lat = (double)0.0;
+                    object lat = 0.0;
                     List<object> row = new List<object>();
                     foreach (colLayout col in colReportDefs)
                     {
                         // When false, the case has already added its own cell or adds none, so the
                         // generic add at the end of the loop is skipped.
-                        bool bovrpop = true;
+                        bool add = true;
                         object valu = string.Empty;
                         if (col.field != string.Empty)
                         {
@@ -1861,10 +1860,10 @@ namespace SignReflectivity
                                     // Adds a null image when no file matches the sign name, so the
                                     // row keeps one cell per column.
                                     Image img = null;
-                                    string sfil = nameToImage(stmtxx, stmt.fetch("name"));
+                                    string sfil = nameToImage(masterStmt, stmt.fetch("name"));
                                     if (sfil != string.Empty) using (Image full = Image.FromFile(sfil)) img = LibFuncs.ResizeImage(full, 24, 24, false);
                                     row.Add(img);
-                                    bovrpop = false;
+                                    add = false;
                                     break;
                                 case "otm_def":
                                     valu = OTMDefToNames(myConvert.ToInt(valu));
@@ -1872,11 +1871,11 @@ namespace SignReflectivity
                                 case "zone":
                                     // Zone gets no cell here because the longitude case adds it
                                     // just ahead of easting and northing.
-                                    bovrpop = false;
+                                    add = false;
                                     break;
                                 case "latitude":
                                     lat = valu;
-                                    bovrpop = false;
+                                    add = false;
                                     break;
                                 case "longitude":
                                     // Zone 17 is only the starting value passed by ref; GeogToUTM
@@ -1899,7 +1898,7 @@ namespace SignReflectivity
                                     break;
                             }
                         }
-                        if (bovrpop) row.Add(valu);
+                        if (add) row.Add(valu);
                     }
                     gridReports.Rows.Add(row.ToArray());
                     bret = stmt.dbSkip();
@@ -1910,9 +1909,9 @@ namespace SignReflectivity
             }
             finally
             {
-                // Both statements are closed even when a query or image load throws; stmtxx is
+                // Both statements are closed even when a query or image load throws; masterStmt is
                 // checked for null and stmt is not.
-                if (stmtxx != null) { stmtxx.Close(); stmtxx = null; }
+                if (masterStmt != null) { masterStmt.Close(); masterStmt = null; }
                 stmt.Close(); stmt = null;
             }
         }
@@ -2113,18 +2112,18 @@ namespace SignReflectivity
                 }
                 else
                 {
-                    SqlHelper smtX = new SqlHelper();
-                    smtX.Add("comment", txtComment.Text);
-                    string Stmt;
+                    SqlHelper helper = new SqlHelper();
+                    helper.Add("comment", txtComment.Text);
+                    string sql;
                     if (grpEditComment.Tag == null)
-                        Stmt = smtX.BuildInsert("INSERT INTO comments");
+                        sql = helper.BuildInsert("INSERT INTO comments");
                     else
-                        Stmt = smtX.BuildUpdate("UPDATE comments", string.Format("WHERE id={0}", (int)grpEditComment.Tag));
+                        sql = helper.BuildUpdate("UPDATE comments", string.Format("WHERE id={0}", (int)grpEditComment.Tag));
 
                     SqlStmt stmt = Database.GetMasterStmt();
                     try
                     {
-                        stmt.DoSQL(Stmt);
+                        stmt.DoSQL(sql);
                         // The SQL error is shown, but the panel still closes and the list reloads
                         // afterwards.
                         if (stmt.LastError != string.Empty) myMessageBox.Show("SQL Err: " + stmt.LastError);
@@ -2778,8 +2777,6 @@ namespace SignReflectivity
             names.Add( def.name );
       return string.Join( ", ", names.ToArray() );
       }
-
-    //****************************************************************** Wired handlers
 
     private void gridNearBy_DoubleClick( object sender, EventArgs e )
       {
