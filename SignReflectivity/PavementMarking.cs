@@ -166,10 +166,7 @@ namespace SignReflectivity
 
     private void ButtonZone_Click(object sender, EventArgs e)
     {
-      int z;
-
-      z = add_zone(true);
-      this.TabsZone.SelectedIndex = z;
+      this.TabsZone.SelectedIndex = add_zone(true);
     }
 
     /// <summary>
@@ -181,14 +178,14 @@ namespace SignReflectivity
       ButtonGPS.Enabled = false;
       try
       {
-        int xx  = 0;
+        int count  = 0;
         // Waits up to 9 rounds of 25 ms, about 225 ms, with the UI still pumping. If the flag is
         // still set after that, the click does nothing.
         while (signControl.lastGPS.inUse)
         {
           Application.DoEvents();
           System.Threading.Thread.Sleep(25);
-          if (++xx > 8)
+          if (++count > 8)
             break;
         }
         if (!signControl.lastGPS.inUse)
@@ -324,8 +321,7 @@ namespace SignReflectivity
     /// </summary>
     void ListElement_VisualItemFormatting(object sender, VisualItemFormattingEventArgs args)
     {
-      ((RadListVisualItem) args.VisualItem)
-       .Font = new Font("Microsoft Sans Serif", 12.0f, FontStyle.Regular);
+      args.VisualItem.Font = new Font("Microsoft Sans Serif", 12.0f, FontStyle.Regular);
     }
 
     private void TabNearBy_Resize(object sender, EventArgs e)
@@ -359,9 +355,9 @@ namespace SignReflectivity
       if (GridNearBy.SelectedRows.Count > 0)
         if (GridNearBy.SelectedRows[0].Cells.Count > 8)
         {
-          var cx   = myConvert.ToString(GridNearBy.SelectedRows[0].Cells[7].Value);
-          var cd   = myConvert.ToString(GridNearBy.SelectedRows[0].Cells[8].Value);
-          if (load_data(myConvert.StrToIntDef(cx, 0), myConvert.StrToDate(cd, "yyyy-MM-dd HH:mm:ss.fff")))
+          var locCode   = myConvert.ToString(GridNearBy.SelectedRows[0].Cells[GridIndex].Value);
+          var locDate   = myConvert.ToString(GridNearBy.SelectedRows[0].Cells[8].Value);
+          if (load_data(myConvert.StrToIntDef(locCode, 0), myConvert.StrToDate(locDate, "yyyy-MM-dd HH:mm:ss.fff")))
           {
             TabsMain.SelectedTab = TabInput;
             popSFull();
@@ -390,12 +386,12 @@ namespace SignReflectivity
           // the refresh.
           if (Client != "Clients")
           {
-            int xx = 0;
+            int loops = 0;
             while (signControl.lastGPS.inUse)
             {
               Application.DoEvents();
               System.Threading.Thread.Sleep(25);
-              if (++xx > 8)
+              if (++loops > 8)
                 break;
             }
             if (signControl.lastGPS.inUse == false)
@@ -441,9 +437,9 @@ namespace SignReflectivity
       if (GridReports.SelectedRows.Count > 0)
         if (GridReports.SelectedRows[0].Cells.Count > 15)
         {
-          var cx = myConvert.ToString(GridReports.SelectedRows[0].Cells[ReportIndex].Value);
-          var cd = myConvert.ToString(GridReports.SelectedRows[0].Cells[15].Value);
-          if (load_data(myConvert.StrToIntDef(cx, 0), myConvert.StrToDate(cd, "yyyy-MM-dd HH:mm:ss.fff")))
+          var locCode = myConvert.ToString(GridReports.SelectedRows[0].Cells[ReportIndex].Value);
+          var locDate = myConvert.ToString(GridReports.SelectedRows[0].Cells[15].Value);
+          if (load_data(myConvert.StrToIntDef(locCode, 0), myConvert.StrToDate(locDate, "yyyy-MM-dd HH:mm:ss.fff")))
           {
             TabsMain.SelectedTab = TabInput;
             popSFull();
@@ -497,8 +493,8 @@ namespace SignReflectivity
 
           // The enlarged row heights apply only for the export. The finally block restores them
           // even when the export throws.
-          var y    = GridReports.TableElement.RowHeight;
-          var TH   = GridReports.TableElement.TableHeaderHeight;
+          var rHeight = GridReports.TableElement.RowHeight;
+          var hHeight = GridReports.TableElement.TableHeaderHeight;
           GridReports.TableElement.RowHeight = 20;
           GridReports.TableElement.TableHeaderHeight = 20;
           try
@@ -507,8 +503,8 @@ namespace SignReflectivity
           }
           finally
           {
-            GridReports.TableElement.RowHeight = y;
-            GridReports.TableElement.TableHeaderHeight = TH;
+            GridReports.TableElement.RowHeight = rHeight;
+            GridReports.TableElement.TableHeaderHeight = hHeight;
           }
           Process.Start(fullPath);
         }
@@ -520,7 +516,7 @@ namespace SignReflectivity
       finally
       {
         if (ePrint != null)
-          (ePrint as Button).Enabled = true;
+          ePrint.Enabled = true;
       }
     }
 
@@ -541,14 +537,14 @@ namespace SignReflectivity
     /// </summary>
     private void ExportPDF_HTMLCellFormatting(object sender, HTMLCellFormattingEventArgs e)
     {
-      string[] pads = { "none", "none", "none", "none" };
+      string[] styles = { "none", "none", "none", "none" };
 
       if (e.GridRowInfoType != typeof(GridViewTableHeaderRowInfo))
-        pads[0] = "solid";
+        styles[0] = "solid";
       if (e.GridColumnIndex > 1)
-        pads[3] = "solid";
+        styles[3] = "solid";
 
-      e.HTMLCellElement.Styles.Add("border-style", string.Join(" ", pads));
+      e.HTMLCellElement.Styles.Add("border-style", string.Join(" ", styles));
     }
 
     /// <summary>
@@ -559,11 +555,8 @@ namespace SignReflectivity
     {
       if (GridNearBy.Columns.Count < GridColDefs.Length)
       {
-        signControl.colLayout ch;
-
-        foreach (signControl.colLayout s_col in GridColDefs)
+        foreach (signControl.colLayout ch in GridColDefs)
         {
-          ch = s_col;
           var gc  = signControl.AppendNewColumn(ch.type, ch.heading, ch.field);
           if (ch.type == "DateTime")
             gc.FormatString = "{0:MMM-dd-yyyy}";
@@ -582,14 +575,14 @@ namespace SignReflectivity
       GridNearBy.Height = TabNearBy.ClientSize.Height - (GridNearBy.Top + 8);
 
       int c = 0;
-      int x;
+      int percent;
       foreach (GridViewColumn Col in GridNearBy.Columns)
       {
         // Relies on the grid columns being in the same order and count as GridColDefs.
-        x = GridColDefs[c++].widthPct;
+        percent = GridColDefs[c++].widthPct;
 
-        if (x > 0)
-          Col.Width = GridNearBy.Width * x / 100 - 4;
+        if (percent > 0)
+          Col.Width = GridNearBy.Width * percent / 100 - 4;
         else
           Col.IsVisible = false;
       }
@@ -605,15 +598,15 @@ namespace SignReflectivity
         GridNearBy.GridElement.RowHeight = 40;
 
         // Builds a window from heading -90 to heading +90 degrees, wrapped into 0 to 360. For
-        // example, a heading of 30 gives hd1 = 300 and hd2 = 120. That window wraps, which the
+        // example, a heading of 30 gives left = 300 and right = 120. That window wraps, which the
         // "in_front" case handles.
-        int hd1 = signControl.lastGPS.aHeading - 90;
-        if (hd1 < 0)
-          hd1 += 360;
+        int left = signControl.lastGPS.aHeading - 90;
+        if (left < 0)
+          left += 360;
 
-        int hd2 = signControl.lastGPS.aHeading + 90;
-        if (hd2 > 360)
-          hd2 -= 360;
+        int right = signControl.lastGPS.aHeading + 90;
+        if (right > 360)
+          right -= 360;
 
         // Sorts by an approximate distance: the latitude difference scaled by .72, plus longitude
         // added to the current absolute longitude. With both longitudes negative, that sum equals
@@ -629,18 +622,16 @@ namespace SignReflectivity
         var ok = sq.DoSQL(cmd);
         while (ok)
         {
-          var gl = new List<object>();
+          var row = new List<object>();
           string x;
           bool add;
           int dir = -1;
-          signControl.colLayout d;
 
           foreach (signControl.colLayout ch in GridColDefs)
           {
-            d   = ch;
             add = true;
-            x   = sq.fetch(d.field);
-            switch (d.field)
+            x   = sq.fetch(ch.field);
+            switch (ch.field)
             {
               case "distance":
                 x = string.Format("{0:0.##}",
@@ -648,7 +639,7 @@ namespace SignReflectivity
                       signControl.lastGPS.Latitude, signControl.lastGPS.Longitude));
                 break;
               case "loc_date":
-                x = sq.dtfetch(d.field).ToString("yyyy-MM-dd HH:mm:ss.fff");
+                x = sq.dtfetch(ch.field).ToString("yyyy-MM-dd HH:mm:ss.fff");
                 break;
               case "calc_direct":
                 dir = Globe.direction(signControl.lastGPS.Latitude, signControl.lastGPS.Longitude,
@@ -656,25 +647,25 @@ namespace SignReflectivity
                 x = Globe.degreesToName(dir);
                 break;
               // Marks rows whose bearing falls in the ±90 degree window. When the window wraps
-              // past 0 (hd2 < hd1), "inside" means outside the span hd2 to hd1. This relies on
-              // "calc_direct" coming before this column in GridColDefs so that dir is set.
+              // past 0 (right < left), "inside" means outside the span right to left. This relies
+              // on "calc_direct" coming before this column in GridColDefs so that dir is set.
               case "in_front":
                 x = string.Empty;
-                if (hd2 < hd1)
+                if (right < left)
                 {
-                  if (!(dir >= hd2 && dir <= hd1))
+                  if (!(dir >= right && dir <= left))
                     x = "*";
                 }
                 else
-                  if (dir >= hd1 && dir <= hd2)
+                  if (dir >= left && dir <= right)
                     x = "*";
                 break;
             }
             if (add)
-              gl.Add(x);
+              row.Add(x);
           }
 
-          GridNearBy.Rows.Add(gl.ToArray());
+          GridNearBy.Rows.Add(row.ToArray());
           ok = sq.dbSkip();
         }
         AdjustGridSize();
@@ -737,8 +728,8 @@ namespace SignReflectivity
     /// </summary>
     private void Report()
     {
-      var aclass = new List<Class>();
-      var amark  = new List<Class>();
+      var standards = new List<Class>();
+      var markTypes = new List<Class>();
 
       string cpass = string.Empty;
       string wpass = string.Empty;
@@ -757,7 +748,7 @@ namespace SignReflectivity
           item.Name    = st.fetch("name");
           item.First   = st.dfetch("read_min");
           item.Second  = st.dfetch("avg_min");
-          aclass.Add(item);
+          standards.Add(item);
           ok = st.dbSkip();
         }
 
@@ -768,7 +759,7 @@ namespace SignReflectivity
           item.Code    = st.fetch("code");
           item.Name    = st.fetch("name");
           item.First   = st.dfetch("width");
-          amark.Add(item);
+          markTypes.Add(item);
           ok = st.dbSkip();
         }
 
@@ -827,37 +818,37 @@ namespace SignReflectivity
         while (ok)
         {
           bool add = true;
-          List<object> il = new List<object>();
+          List<object> row = new List<object>();
 
-          object sit = 0.0;
-          Class cra = null;
-          Class crm = null;
+          object lat = 0.0;
+          Class standard = null;
+          Class markType = null;
 
           string fetch = st.fetch("standard");
-          item = aclass.FirstOrDefault(n => n.Code == fetch);
+          item = standards.FirstOrDefault(n => n.Code == fetch);
           if (item != null)
-            cra = item;
+            standard = item;
 
           fetch = st.fetch("mark");
-          item = amark.FirstOrDefault(n => n.Code == fetch);
+          item = markTypes.FirstOrDefault(n => n.Code == fetch);
           if (item != null)
-            crm = item;
+            markType = item;
 
           // Filtering applies only when both the standard and the mark type are found in the
           // lookups. Otherwise the row is always added.
           if (check >= 0)
-            if (cra != null && crm != null)
+            if (standard != null && markType != null)
             {
-              bool pass = true, fail = false, warn = false, marg = false;
+              bool pass = true, fail = false, warn = false, excellent = false;
               // A mark fails when its lowest reading is below read_min or its average is below
               // avg_min for the location's standard. A width that differs from the type's width
               // also fails.
-              if (st.dfetch("lowest") < cra.First || st.dfetch("average") < cra.Second)
+              if (st.dfetch("lowest") < standard.First || st.dfetch("average") < standard.Second)
               {
                 pass = false;
                 fail = true;
               }
-              if (st.dfetch("width") != crm.First)
+              if (st.dfetch("width") != markType.First)
               {
                 pass = false;
                 fail = true;
@@ -872,7 +863,7 @@ namespace SignReflectivity
               if (e_d == BeadState[1] || d_d == BeadState[1]) // Fair
                 warn = true;
               if (e_d == BeadState[2] || d_d == BeadState[2]) // Excellent
-                marg = true;
+                excellent = true;
 
               e_d = st.fetch("durability");
               d_d = st.fetch("visibility");
@@ -885,10 +876,10 @@ namespace SignReflectivity
                || d_d != string.Empty && d_d != cpass && d_d != wpass)
                 warn = true;
               if (e_d == cpass || d_d == cpass)
-                marg = true;
+                excellent = true;
 
               // 0 keeps any row that did not pass, 1 keeps failures, 2 keeps warnings, and 3 keeps
-              // rows flagged by marg.
+              // rows flagged by excellent.
               switch (check)
               {
                 case 0:
@@ -901,7 +892,7 @@ namespace SignReflectivity
                   add = warn;
                   break;
                 case 3:
-                  add = marg;
+                  add = excellent;
                   break;
               }
             }
@@ -909,36 +900,36 @@ namespace SignReflectivity
           {
             double ew;
             double ns;
-            int e_u_z;
+            int zone;
 
             foreach (signControl.colLayout ch in ReportColDefs)
             {
               var add_data = true;
               // Columns with an empty field name add an empty cell so that the column count stays
               // aligned with ReportColDefs.
-              var x        = (object) string.Empty;
+              object x     = string.Empty;
               if (ch.field != string.Empty)
               {
                 x = st.ofetch(ch.field);
                 switch (ch.field)
                 {
                   case "mark":
-                    if (crm != null)
-                      x = crm.Name;
+                    if (markType != null)
+                      x = markType.Name;
                     break;
                   case "direction":
                     x = Globe.degreesToName(myConvert.ToInt(x));
                     break;
                   case "result":
-                    if (cra != null)
-                      if (st.dfetch("lowest") < cra.First || st.dfetch("average") < cra.Second)
+                    if (standard != null)
+                      if (st.dfetch("lowest") < standard.First || st.dfetch("average") < standard.Second)
                         x = "Fail";
                       else
                         x = "Good";
                     break;
                   case "width":
-                    if (crm != null)
-                      if (st.dfetch("width") == crm.First)
+                    if (markType != null)
+                      if (st.dfetch("width") == markType.First)
                         x = LineWidthState[1]; // Acceptable
                       else
                         x = LineWidthState[0]; // Not Acceptable
@@ -953,15 +944,15 @@ namespace SignReflectivity
                   // three cells: UTM zone, easting and northing. The latitude column itself adds
                   // nothing.
                   case "latitude":
-                    sit = x;
+                    lat = x;
                     add_data = false;
                     break;
                   case "longitude":
                     // Calculate UTM Coordinates.
-                    e_u_z = 17; ew = 0; ns = 0;
-                    UTMConvert.GeogToUTM(1, myConvert.ToDouble(sit), myConvert.ToDouble(x), ref e_u_z, out ew, out ns);
-                    il.Add(e_u_z);
-                    il.Add(Math.Round(ew));
+                    zone = 17; ew = 0; ns = 0;
+                    UTMConvert.GeogToUTM(1, myConvert.ToDouble(lat), myConvert.ToDouble(x), ref zone, out ew, out ns);
+                    row.Add(zone);
+                    row.Add(Math.Round(ew));
                     x = Math.Round(ns);
                     break;
                   default:
@@ -974,9 +965,9 @@ namespace SignReflectivity
                 }
               }
               if (add_data)
-                il.Add(x);
+                row.Add(x);
             }
-            GridReports.Rows.Add(il.ToArray());
+            GridReports.Rows.Add(row.ToArray());
           }
           ok = st.dbSkip();
         }
