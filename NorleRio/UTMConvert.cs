@@ -57,20 +57,20 @@ namespace NorleRio
                 // value is written back through ref.
                 if (utmz <= 0) utmz = (int)(1 + Math.Floor((lngd + 180) / 6.0));
 
-                var z2 = 0;
+                var latBand = 0;
                 if (latd > -80 && latd < 72)
                 {
-                    z2 = (int)Math.Floor((latd + 80) / 8) + 2;
+                    latBand = (int)Math.Floor((latd + 80) / 8) + 2;
                 }
 
                 if (latd > 72 && latd < 84)
                 {
-                    z2 = 21;
+                    latBand = 21;
                 }
 
                 if (latd > 84)
                 {
-                    z2 = 23;
+                    latBand = 23;
                 }
 
                 // Central meridian of the zone in degrees. Zone 17 gives 3 + 96 - 180 = -81.
@@ -165,16 +165,16 @@ namespace NorleRio
                 var meridianRadius = primeVerticalRadius * (1 - eccentricity * eccentricity) / (1 - Math.Pow(eccentricity * Math.Sin(footpointLat), 2.0));
 
                 // Removes the false easting and scales the result to a unitless ratio.
-                var Cx1 = (x - 500000) / (primeVerticalRadius * k0);
+                var eastingRatio = (x - 500000) / (primeVerticalRadius * k0);
 
-                var B16 = Cx1 * Cx1 * (0.5 - Cx1 * Cx1 * (5 + 3 * Tc + 10 * cTerm - 4 * (cTerm * cTerm) - 9 * eccPrimeSquared) / 24);
-                B16 += Math.Pow(Cx1, 6) * (61 + 90 * Tc + 298 * cTerm + 45 * (Tc * Tc) - 252 * eccPrimeSquared - 3 * (cTerm * cTerm)) / 720;
+                var latSeries = eastingRatio * eastingRatio * (0.5 - eastingRatio * eastingRatio * (5 + 3 * Tc + 10 * cTerm - 4 * (cTerm * cTerm) - 9 * eccPrimeSquared) / 24);
+                latSeries += Math.Pow(eastingRatio, 6) * (61 + 90 * Tc + 298 * cTerm + 45 * (Tc * Tc) - 252 * eccPrimeSquared - 3 * (cTerm * cTerm)) / 720;
 
-                var latRad = footpointLat - primeVerticalRadius * Math.Tan(footpointLat) / meridianRadius * B16;
+                var latRad = footpointLat - primeVerticalRadius * Math.Tan(footpointLat) / meridianRadius * latSeries;
 
                 latd = latRad / dblArc;
 
-                var lngOffsetRad = Cx1 * (1 + Cx1 * Cx1 * ((-1 - 2 * Tc - cTerm) / 6 + Cx1 * Cx1 * (5 - 2 * cTerm + 28 * Tc - 3 * (cTerm * cTerm) + 8 * eccPrimeSquared + 24 * (Tc * Tc)) / 120)) / Math.Cos(footpointLat);
+                var lngOffsetRad = eastingRatio * (1 + eastingRatio * eastingRatio * ((-1 - 2 * Tc - cTerm) / 6 + eastingRatio * eastingRatio * (5 - 2 * cTerm + 28 * Tc - 3 * (cTerm * cTerm) + 8 * eccPrimeSquared + 24 * (Tc * Tc)) / 120)) / Math.Cos(footpointLat);
                 // The offset in radians is converted to degrees and added to the zone's central
                 // meridian.
                 lngd = centralMeridian + lngOffsetRad / dblArc;
